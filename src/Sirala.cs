@@ -35,6 +35,10 @@ using System.Windows.Forms;
       for (int i = n / 2 - 1; i >= 0; --i)
         sink(dizi, n, i, Konum);
     }
+    private static void sink<T>(T[,] dizi, int n, int i, int Konum) where T : IComparable<T>
+    {
+      throw new NotImplementedException();
+    }
     private static int getLeftKidPos(int parentPos)
     {
       return 2 * (parentPos + 1) - 1;

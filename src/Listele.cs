@@ -1,0 +1,6 @@
+using System;
+
+public static class Listele
+{
+    public static void Kaydet(string Dosya, string Komut, bool B) { throw new NotImplementedException(); }
+}

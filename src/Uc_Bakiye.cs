@@ -1,0 +1,7 @@
+using System;
+using System.Windows.Forms;
+
+public class Uc_Bakiye : UserControl
+{
+    public void Göster() { throw new NotImplementedException(); }
+}

@@ -1,0 +1,6 @@
+using System;
+
+public static class Yasak
+{
+    public static bool KaraListe() { throw new NotImplementedException(); }
+}

@@ -1,0 +1,4 @@
+public class YevMadde
+{
+    public enum _Olay { Yok }
+}

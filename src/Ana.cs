@@ -89,9 +89,9 @@ using Denetim.Properties;
                 Genel.KlasörOluştur(PrgA.ÇalişmaKlasörü + "Belge");
 
                 Dizi = PrgA.ÇalişmaKlasörü + "Belge\\64.png";
-                Resources.denetim_64.Save(Dizi);
+                Resources.denetim_64.Save(Path.GetFullPath(Dizi));
                 Dizi = PrgA.ÇalişmaKlasörü + "Belge\\128.png";
-                Resources.denetim_128.Save(Dizi);
+                Resources.denetim_128.Save(Path.GetFullPath(Dizi));
                 Dizi = PrgA.ÇalişmaKlasörü + "\\Belge\\eDefter.Hlp";
                 File.WriteAllBytes(Dizi, Resources.eDefter_Yardim);
                 Dizi = PrgA.ÇalişmaKlasörü + "\\Belge\\Teslim.dotx";

@@ -37,7 +37,17 @@ using System.Windows.Forms;
     }
     private static void sink<T>(T[,] dizi, int n, int i, int Konum) where T : IComparable<T>
     {
-      throw new NotImplementedException();
+      while (true)
+      {
+        int büyük = i;
+        int sol = getLeftKidPos(i);
+        int sağ = getRightKidPos(i);
+        if (sol < n && dizi[sol, Konum].CompareTo(dizi[büyük, Konum]) > 0) büyük = sol;
+        if (sağ < n && dizi[sağ, Konum].CompareTo(dizi[büyük, Konum]) > 0) büyük = sağ;
+        if (büyük == i) return;
+        YerDeğiştir(dizi, i, büyük);
+        i = büyük;
+      }
     }
     private static int getLeftKidPos(int parentPos)
     {

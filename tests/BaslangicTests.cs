@@ -1,11 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 public class BaslangicTests
 {
+    public BaslangicTests() { Ortam.Hazirla(); }
+
     [Fact]
-    public void ProjeSayaci()
+    public void ResourceDosyalariAktar_HesapPlanıNaceVeSimgeleriYazar()
     {
-        Assert.Equal("Proje3", Proje.YeniProjeSayaçGüncelle("|Proje3"));
-        Assert.Equal(3, Proje.YeniProje);
+        string Eski = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Ortam.Klasör + "config");  // ApplicationData (Mono)
+        try
+        {
+            Assert.True(Ana.ResourceDosyalariAktar());
+            string Atc = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Atc\\Atc_Tools\\Yavru\\";
+            THP.TekDüzenHesapPlaniniOku(Atc + "Thp\\Plan\\Thp.Tmg", true);
+            Assert.Equal(9, THP.AnaGrup.Length);
+            Assert.Equal("100 KASA", THP.TekdüzenHesapBilgileriniÖğren(Atc + "Thp\\Plan\\Thp.Tmg", "100 Merkez")[0]);
+            Assert.Equal("69 DÖNEM NET KÂRI VEYA ZARARI", THP.TekdüzenHesapBilgileriniÖğren(Atc + "Thp\\Plan\\Thp.Tmg", "69 X")[0]);
+            using (BinaryReader Kısa = new BinaryReader(File.OpenRead(Atc + "Thp\\Belge\\Thp.Khp")))
+                Assert.Equal(new[] { "1 DÖNEN VARLIKLAR", "10 HAZIR DEĞERLER", "100 KASA" }, new[] { Kısa.ReadString(), Kısa.ReadString(), Kısa.ReadString() });
+            Assert.Equal("469004 Belirli Bir Mala Tahsis Edilmemiş Çeşitli Malların Toptan Ticareti", Nace.SektörüÖğren("46.90.04"));
+            Assert.True(File.Exists(Path.Combine(Ortam.Klasör, "Belge", "64.png")));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Eski);
+        }
+    }
+
+    [Fact]
+    public void KullanimIşle_SunucununYanıtınıAboneyeİşler()
+    {
+        TcpListener Boş = new TcpListener(IPAddress.Loopback, 0);
+        Boş.Start();
+        string Adres = "http://127.0.0.1:" + ((IPEndPoint)Boş.LocalEndpoint).Port + "/";
+        Boş.Stop();
+        string Bilgi = "";
+        HttpListener Sunucu = new HttpListener();
+        Sunucu.Prefixes.Add(Adres);
+        Sunucu.Start();
+        Task.Run(() =>
+        {
+            while (Sunucu.IsListening)
+                try
+                {
+                    HttpListenerContext B = Sunucu.GetContext();
+                    byte[] V = Encoding.ASCII.GetBytes(B.Request.Url.AbsolutePath == "/giris.aspx"
+                        ? "Tamam!;7;Test Denet|ci;Test Ltd.;01.01.2024;01.01.2024;01.01.2025;365;0;0" : Bilgi);
+                    B.Response.OutputStream.Write(V, 0, V.Length);
+                    B.Response.Close();
+                }
+                catch { }
+        });
+        string EskiUrl = Dradeto_Adres.Url;
+        PrgA.Abone_ EskiAbone = PrgA.Abone;
+        Dradeto_Adres.Url = Adres;
+        try
+        {
+            Bilgi = "Test!30";
+            PrgA.KullanimIşle();
+            Assert.True(PrgA.Abone.Test);
+            Assert.Equal(30, PrgA.Abone.Lisans_Kalan);
+
+            Bilgi = "Kalan:365";
+            PrgA.KullanimIşle();
+            Assert.False(PrgA.Abone.Test);
+            Assert.Equal(DateTime.Today.AddDays(365), PrgA.Abone.Bitir_Tarih);
+
+            // Süre bitti: ileti, sonra giriş ekranı; kabul edilen giriş aboneyi doldurur ve kaydeder.
+            Bilgi = "S|ure Bitti!";
+            Assert.Equal(1, GirerekYanıtla(PrgA.KullanimIşle));
+            Assert.Equal(7, PrgA.Abone.User_Id);
+            Assert.Equal("Test Denetçi", PrgA.Abone.AdSoyad);
+            Assert.Equal(new DateTime(2025, 1, 1), PrgA.Abone.Bitir_Tarih);
+            Assert.True(File.Exists(PrgA.ÇalişmaKlasörü + "Denetim.Ini"));
+        }
+        finally
+        {
+            Sunucu.Stop();
+            Dradeto_Adres.Url = EskiUrl;
+            PrgA.Abone = EskiAbone;
+        }
+    }
+
+    /// <summary>Eylemi çalıştırır; açılan ileti kutularını kapatır, giriş ekranını doldurup "Giriş"e basar. Kapatılan ileti sayısını döndürür.</summary>
+    static int GirerekYanıtla(Action Eylem)
+    {
+        int İleti = 0;
+        Timer Z = new Timer { Interval = 100 };
+        Z.Tick += (s, e) =>
+        {
+            foreach (Form F in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!F.Visible || !F.Modal) continue;
+                if (F is FrmHesap H)
+                {
+                    H.TxtEPosta.Text = "test@ornek.example";
+                    H.TxtŞifre.Text = "x";
+                    H.BtnGiriş.PerformClick();
+                }
+                else
+                {
+                    İleti++;
+                    F.DialogResult = DialogResult.OK;
+                }
+            }
+        };
+        Z.Start();
+        try { Eylem(); }
+        finally { Z.Stop(); Z.Dispose(); }
+        return İleti;
     }
 }

@@ -212,12 +212,16 @@ public class Uc_Defter : UserControl
                                 if (ChkKebir.Checked) Ekle = true;
                                 break;
                             case "YB":
-                            case "GIB-YB":
                                 if (ChkYevmiye.Checked & ChkBerat.Checked) Ekle = true;
                                 break;
+                            case "GIB-YB":
+                                if (ChkYevmiye.Checked & ChkGibBerat.Checked) Ekle = true;
+                                break;
                             case "KB":
-                            case "GIB-KB":
                                 if (ChkKebir.Checked & ChkBerat.Checked) Ekle = true;
+                                break;
+                            case "GIB-KB":
+                                if (ChkKebir.Checked & ChkGibBerat.Checked) Ekle = true;
                                 break;
                         }
                     }
@@ -554,7 +558,8 @@ public class Uc_Defter : UserControl
     void BtnTest_Click(object sender, EventArgs e)
     {
         // Yardım menüsündeki Test Edilebilir Veri
-        TxtVKN.Text = Genel.VergiNoFormatli("1234567808");
+        // The box is left empty so the first demo file sets the owner (VergiNo, Unvan) as any first file does.
+        TxtVKN.Clear(); Ana.Bilgi.VergiNo = "1234567808";
         // The demo package is read as the year raised here, with the number set above as owner.
         YerelYilDeğişti((int)2018);
         Cursor = Cursors.WaitCursor;

@@ -120,6 +120,7 @@ public partial class Uc_Bağlantilar : UserControl
             Tree_Bağlantili.Nodes[12].Checked = true;   // Kapanış Bilançosu
 
             GününIpucu();
+            AnaHesaplar = e_Defter.HesapListeleri("");
             AnaHesaplar.Sort();
 
             List<string> F = new List<string>(); F.Add(AnaHesaplar[0]);
@@ -343,7 +344,7 @@ public partial class Uc_Bağlantilar : UserControl
                 if ((Tip == 2) || (Tip == 1 && Dty.Tip == "D") || (Tip == 0 && Dty.Tip != "D"))
                 {
                     Kayit[i].Rezerve_1 = 1;
-                    Kayit[i + K].Rezerve_1 = 1;
+                    Kayit[i - Kayit[i].DetayNo + K].Rezerve_1 = 1;
                 }
             }
         }

@@ -354,7 +354,7 @@ public partial class Uc_Mizan
       this.Grid_Mv.Location = new Point(0, 19);
       this.Grid_Mv.Name = "Grid_Mv";
       this.Grid_Mv.PopUpAktif = false;
-      this.Grid_Mv.SatirinTamaminiSeç = false;
+      this.Grid_Mv.SatirinTamaminiSeç = true;
       this.Grid_Mv.Size = new Size(673, 172);
       this.Grid_Mv.TabIndex = 43;
       this.Grid_Mv.ToplamVar = true;

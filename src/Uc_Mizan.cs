@@ -154,9 +154,8 @@ public partial class Uc_Mizan : UserControl
          // the same index order.
          int BsOlmayan = LstHs[I].IndexOf(" ");
 
-         // && binds tighter than |, so this reads (debit>0) | ((credit>0 && code is 3 chars)) |
-         // Gsh: with sub-accounts shown every row passes, and a debit-only row passes at any code
-         // length.
+         // | binds tighter than &&, so this reads (debit>0 | credit>0) && (code is 3 chars | Gsh):
+         // a non-zero main account always passes, a non-zero sub-account only with sub-accounts shown.
          if (LstRakam[I, 0] > 0.0 | LstRakam[I, 1] > 0.0 && BsOlmayan == 3 | Gsh)
          {
             Say += 1;

@@ -18,7 +18,7 @@ public partial class Uc_Tekdüzen : UserControl {
       // Only the first three characters are parsed, so AnaHesap must be at least three long and
       // start with three digits; otherwise Substring or Convert.ToInt32 throws.
       if (Convert.ToInt32( AnaHesap.Substring(0,3)) < 800) {
-         string D = System.Environment.GetFolderPath( System.Environment.SpecialFolder.ApplicationData) + @"\Atc\Dradeto_Tools\Yavru\Thp\Plan\Thp.Tmg";
+         string D = System.Environment.GetFolderPath( System.Environment.SpecialFolder.ApplicationData) + @"\Atc\Atc_Tools\Yavru\Thp\Plan\Thp.Tmg";
          Bilgiler = THP.TekdüzenHesapBilgileriniÖğren(D, AnaHesap);
          if ( string.IsNullOrEmpty(Bilgiler[4]) ) Bilgiler[4] = "Özel bir denetim yöntemi önerilmemiştir. Genel hükümler çerçevesinde hesap kayıtları tetkik edilmelidir.";
          } 

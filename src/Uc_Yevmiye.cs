@@ -467,7 +467,7 @@ public partial class Uc_Yevmiye : UserControl
 
             HücreyeKonumlan();
 
-            Ara_Konum = i;
+            Ara_Konum = i + 1;
         }
         else
         {
@@ -487,7 +487,7 @@ public partial class Uc_Yevmiye : UserControl
         // Searching resumes after the previous hit, so repeated presses step through the matches.
         // Each switch reacts only to its own column name, so the other switches fall through
         // without a match.
-        for (int i = Ara_Konum + 1; i < Kayit.Length; i++)
+        for (int i = Ara_Konum; i < Kayit.Length; i++)
         {
             switch (AramaKolonu)
             {
@@ -1224,7 +1224,7 @@ public partial class Uc_Yevmiye : UserControl
         // The filter is applied only when this node is partly checked (image 2), or when the list
         // has no "(Tümünü Seç)" node because it was built from a search. If every value or none is
         // checked, Kayit is left as it is.
-        if (T.Nodes[0].Text == "(Tümünü Seç)" && T.Nodes[0].ImageIndex == 2)
+        if (T.Nodes[0].Text == "(Tümünü Seç)")
         {
             if (T.Nodes[0].ImageIndex == 2) FiltreYap = true;
         }
@@ -1819,7 +1819,7 @@ public partial class Uc_Yevmiye : UserControl
                 Array.Reverse(S);
                 Cmb_ÖF1.Text = "büyüktür";
             }
-            else Cmb_ÖF1.Text = "küçük veya eşit";
+            else Cmb_ÖF1.Text = "küçüktür";
 
             int Konum = (int)Nud_ÖF.Value;
 

@@ -192,7 +192,8 @@ public class Uc_Analiz : UserControl {
         // reuses the file already stored.
         if (!RB_52.Checked) {
             Ana.Data.MtVeriDosyasi = VeriDosyasi;
-            Ana.DenetimDosyasiniKaydet(false);
+            if (!string.IsNullOrEmpty(Proje.AktifDosya))
+                Ana.DenetimDosyasiniKaydet(false);
         }
         if (Chk_Aktar.Checked)
             VeriAktarmaDosyasiOluştur();

@@ -167,8 +167,8 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
     private string AktifPasifKontrolu(int Konum, bool MesajVer = false) {
         string Hata = "";
 
-        double Aktif = Bl.RakamÖğren("", Konum);
-        double Pasif = Bl.RakamÖğren("", Konum);
+        double Aktif = Bl.RakamÖğren("AKTİF", Konum);
+        double Pasif = Bl.RakamÖğren("PASİF", Konum);
         if (Genel.RakamYaz(Aktif, true, false) != Genel.RakamYaz(Pasif, true, false))
             Hata = "Bilanço toplamları eşit değil!" + "\nAktif: " + Genel.RakamYaz(Aktif, true, false) + " Pasif: " + Genel.RakamYaz(Pasif, true, false) + "\n\nFark: " + Genel.RakamYaz(Aktif - Pasif, true, false) + "\n";
 
@@ -254,7 +254,7 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
                                 Beyan[BeyanYil - 2014 - 1].Bl_Rakam[i, 0] = Byn_Onceki.BlRakam[i];
                             }
                         }
-                        Beyan[BeyanYil - 2014 - 1].Gt_Rakam = new double[GtHs.Length, 4];
+                        if (Beyan[BeyanYil - 2014 - 1].Gt_Rakam == null) Beyan[BeyanYil - 2014 - 1].Gt_Rakam = new double[GtHs.Length, 4];
                         if (Byn_Onceki.GtRakam != null) {
                             for (int i = 0; i < Byn_Onceki.GtRakam.Length; i++) Beyan[BeyanYil - 2014 - 1].Gt_Rakam[i, 0] = Byn_Onceki.GtRakam[i];
                         }

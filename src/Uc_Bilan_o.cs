@@ -53,6 +53,7 @@ public partial class Uc_Bilanço : UserControl
             _Tablo Mt = MTablo[Bilgi.Yil - 2014];
             if (Mt.Bl_Rakam == null)
                 Mt.Bl_Rakam = new double[BlHs.Length, 2];
+            MTablo[Bilgi.Yil - 2014] = Mt;
             for (int t = 0; t < BlHs.Length; t++)
             {
                 BlHs[t].Rakam[0] = Mt.Bl_Rakam[t, 0];
@@ -143,7 +144,11 @@ public partial class Uc_Bilanço : UserControl
                     int HN = Genel.SayiDeğeri(H.HsNo);
                     if (HN >= 100 & HN <= 999)
                     {
-                        double H_Tutar = Dty.Tutar;
+                        double H_Tutar = Dty.Tip == "D" ? Dty.Tutar : -Dty.Tutar;
+                        if (HN >= 300)
+                            H_Tutar *= -1;
+                        if (Dnt.EksiIşaretli(H.HsNo))
+                            H_Tutar *= -1;
                         Rakamlar[HN - 100] += H_Tutar;
                     }
                 }
@@ -324,7 +329,7 @@ public partial class Uc_Bilanço : UserControl
             BlHs[t].Rakam[R] = Rkm[t];
         }
         Bl_BilgileriAktar();
-        if (Bl.RakamÖğren("", 0) < 1 & Bl.RakamÖğren("", 1) < 1)
+        if (Bl.RakamÖğren("AKTİF", 0) < 1 & Bl.RakamÖğren("AKTİF", 1) < 1)
             Tbl.Tercihler[0] = false;
 
         MTablo[Bilgi.Yil - 2014] = Tbl;

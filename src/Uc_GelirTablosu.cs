@@ -55,6 +55,7 @@ public partial class Uc_GelirTablosu : UserControl
         // A year with no stored figures gets an all-zero grid with one row per account line and
         // four quarter columns.
         if (T.Gt_Rakam == null) { T.Gt_Rakam = new double[GtHs.Length, 4]; }
+        MTablo[Ana.Bilgi.Yil - 2014] = T;
         for (int i = 0; i < GtHs.Length; i++)
         {
             for (int j = 0; j < 4; j++) { GtHs[i].Rakam[j] = T.Gt_Rakam[i, j]; }
@@ -363,7 +364,10 @@ public partial class Uc_GelirTablosu : UserControl
             // Only accounts 600 to 699 feed the income statement.
             if (Dot < 600 || Dot > 699) { continue; }
 
-            double Tutar = YDetay.Tutar;
+            // The balance, signed as in the balance sheet's trial-balance branch: credit minus debit
+            // (accounts >= 300), turned back for the deduction accounts, so both come out positive.
+            double Tutar = YDetay.Tip == "D" ? -YDetay.Tutar : YDetay.Tutar;
+            if (Dnt.EksiIşaretli(Hesap.HsNo)) { Tutar *= -1; }
             // An account number N lands at index N - 100. For example, account 600 goes to index
             // 500, which is GtHs[0] after the +500 offset in RakamBildir.
             Rakamlar[Dot - 100] += Tutar;

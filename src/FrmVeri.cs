@@ -851,6 +851,8 @@ public partial class FrmVeri : Form
             Ana.Bilgi.Yil = Ana.Data.Yil;
             // Data for the new year is read before the screens are rebuilt.
             Altlar.DenetimDatalariniOku(); //-----------------Yıllar Arası Datalarını okuyalım...
+            // A year without data chosen in CmbYil disables the menu; PerformClick needs it enabled.
+            MnYevmiye.Enabled = true;
             MnYevmiye.PerformClick();
             IlkÇalişma(false);
         }

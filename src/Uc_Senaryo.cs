@@ -1,7 +1,10 @@
-using System;
 using System.Windows.Forms;
 
-public class Uc_Senaryo : UserControl
-{
-    public void Göster(ToolStripStatusLabel Mesaj, ToolStripStatusLabel Zaman, ToolStripProgressBar Süreç) { throw new NotImplementedException(); }
+/// <summary>
+/// Senaryo tetkikleri: henüz kodlanmadı; Uc_Diğer gibi yalnızca bunu bildiren panel.
+/// </summary>
+public class Uc_Senaryo : Uc_Diğer {
+    public void Göster(ToolStripStatusLabel Mesaj, ToolStripStatusLabel Zaman, ToolStripProgressBar Süreç) {
+        Göster();
+    }
 }

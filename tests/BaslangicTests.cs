@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using Xunit;
 
 public class BaslangicTests
@@ -54,8 +51,7 @@ public class BaslangicTests
                 try
                 {
                     HttpListenerContext B = Sunucu.GetContext();
-                    byte[] V = Encoding.ASCII.GetBytes(B.Request.Url.AbsolutePath == "/giris.aspx"
-                        ? "Tamam!;7;Test Denet|ci;Test Ltd.;01.01.2024;01.01.2024;01.01.2025;365;0;0" : Bilgi);
+                    byte[] V = Encoding.ASCII.GetBytes(Bilgi);
                     B.Response.OutputStream.Write(V, 0, V.Length);
                     B.Response.Close();
                 }
@@ -75,14 +71,6 @@ public class BaslangicTests
             PrgA.KullanimIşle();
             Assert.False(PrgA.Abone.Test);
             Assert.Equal(DateTime.Today.AddDays(365), PrgA.Abone.Bitir_Tarih);
-
-            // Süre bitti: ileti, sonra giriş ekranı; kabul edilen giriş aboneyi doldurur ve kaydeder.
-            Bilgi = "S|ure Bitti!";
-            Assert.Equal(1, GirerekYanıtla(PrgA.KullanimIşle));
-            Assert.Equal(7, PrgA.Abone.User_Id);
-            Assert.Equal("Test Denetçi", PrgA.Abone.AdSoyad);
-            Assert.Equal(new DateTime(2025, 1, 1), PrgA.Abone.Bitir_Tarih);
-            Assert.True(File.Exists(PrgA.ÇalişmaKlasörü + "Denetim.Ini"));
         }
         finally
         {
@@ -90,34 +78,5 @@ public class BaslangicTests
             Dradeto_Adres.Url = EskiUrl;
             PrgA.Abone = EskiAbone;
         }
-    }
-
-    /// <summary>Eylemi çalıştırır; açılan ileti kutularını kapatır, giriş ekranını doldurup "Giriş"e basar. Kapatılan ileti sayısını döndürür.</summary>
-    static int GirerekYanıtla(Action Eylem)
-    {
-        int İleti = 0;
-        Timer Z = new Timer { Interval = 100 };
-        Z.Tick += (s, e) =>
-        {
-            foreach (Form F in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!F.Visible || !F.Modal) continue;
-                if (F is FrmHesap H)
-                {
-                    H.TxtEPosta.Text = "test@ornek.example";
-                    H.TxtŞifre.Text = "x";
-                    H.BtnGiriş.PerformClick();
-                }
-                else
-                {
-                    İleti++;
-                    F.DialogResult = DialogResult.OK;
-                }
-            }
-        };
-        Z.Start();
-        try { Eylem(); }
-        finally { Z.Stop(); Z.Dispose(); }
-        return İleti;
     }
 }

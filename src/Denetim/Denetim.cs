@@ -64,10 +64,10 @@ namespace Denetim
         }
         public static void DenetimDatalariniOku()
         {
-            string VeriDosyasi = Proje.AktifDosya.Replace(".Dnt", ".Yp_");
+            string VeriDosyasi = Path.ChangeExtension(Proje.AktifDosya, ".Yp_");
             File.WriteAllBytes(VeriDosyasi, Ana.Data.YevmiyeDefteri[Ana.Data.Yil- 2014].Veri);
             BeklemeGörünümü(true, "Cari Veri Okunuyor...");
-            string Gönderilecek = Proje.AktifDosya.Replace(".Dnt", "");
+            string Gönderilecek = Path.ChangeExtension(Proje.AktifDosya, null);
             BgWork.RunWorkerAsync(Gönderilecek);
             while (BgWork.IsBusy == true)
             {

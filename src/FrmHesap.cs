@@ -97,6 +97,7 @@ public class FrmHesap : Form
         Bitti = true;
         Hide();
         Genel.Uyar("Giriş yapılamadı!\n\n" + Neden + "\n\nTamam düğmesine basınca, program kapatılacaktır.", "Hata");
+        Dispose();
         Environment.Exit(0);
     }
 }

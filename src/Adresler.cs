@@ -20,11 +20,11 @@ public static class Dradeto_Adres
         return S.EndsWith("/") ? S : S + "/";
     }
 
-    /// <summary>Ayarı yeniden okur; yedek adrese geçilmiş bir Url'ye dokunmaz.</summary>
+    /// <summary>Adresleri ayardan yeniden okur: her adres bu makinedeki ayardan gelir.</summary>
     public static void AdresleriÖğren()
     {
         string Yeni = SunucuÖğren();
-        if (Url == Sunucu) Url = Yeni;
+        Url = Yeni;
         Sunucu = Yeni;
         UrlKök = Yeni;
     }

@@ -422,28 +422,35 @@ public static class e_Defter
         Ilerleme = 100;
     }
 
-    /// <summary>Yevmiye tablosunun 13 sütunu Excel'e; tutar Tip "D" ise Borç, değilse Alacak sütununa.</summary>
+    static readonly string[] Başliklar = { "Kayıt No", "Yev. Tarihi", "Yev. No", "Fiş No", "Kayıt Açıklaması", "Satır No", "Kod", "Ana Hesap Adı",
+                                           "Muv. Kod", "Muavin Hesap Adı", "Belge No", "Borç (TL)", "Alacak (TL)" };
+
+    /// <summary>Kaydın yevmiye tablosundaki 13 sütunu; tutar Tip "D" ise Borç, değilse Alacak sütununda, öteki boş (null).</summary>
+    static object[] SatirAlanlari(Yillik_ K)
+    {
+        YDetay Y = Senelik.Yevmiyeler[K.YNo].Detay[K.DetayNo];
+        Hesaplar_ H = Senelik.Hesaplar[Y.Hesap], A = Senelik.Hesaplar[Y.AltHesap];
+        return new object[] { K.KayitNo, K.Tarih.ToString("dd.MM.yyyy"), K.YevmiyeNo, K.FişNo, Y.Açiklama,
+                              Y.SatirNo, H.HsNo, H.HsAdi, A.HsNo, A.HsAdi, Y.Belge.No,
+                              Y.Tip == "D" ? Y.Tutar : null, Y.Tip == "D" ? null : Y.Tutar };
+    }
+
+    /// <summary>Yevmiye tablosunun 13 sütunu Excel'e.</summary>
     public static void BuDefteriExceldeIzle(string Ad, Yillik_[] Kayit)
     {
         if (Kayit == null || Kayit.Length == 0) return;
         Ilerleme = 0;
-        string[] Bas = { "Kayıt No", "Yev. Tarihi", "Yev. No", "Fiş No", "Kayıt Açıklaması", "Satır No", "Kod", "Ana Hesap Adı",
-                         "Muv. Kod", "Muavin Hesap Adı", "Belge No", "Borç (TL)", "Alacak (TL)" };
         int Sat = Math.Min(Kayit.Length, 1048570);
-        var Veri = new object[Sat, Bas.Length];
+        var Veri = new object[Sat, Başliklar.Length];
         for (int i = 0; i < Sat; i++)
         {
-            YDetay Y = Senelik.Yevmiyeler[Kayit[i].YNo].Detay[Kayit[i].DetayNo];
-            Hesaplar_ H = Senelik.Hesaplar[Y.Hesap], A = Senelik.Hesaplar[Y.AltHesap];
-            object[] Satir = { Kayit[i].KayitNo, Kayit[i].Tarih.ToString("dd.MM.yyyy"), Kayit[i].YevmiyeNo, Kayit[i].FişNo, Y.Açiklama,
-                               Y.SatirNo, H.HsNo, H.HsAdi, A.HsNo, A.HsAdi, Y.Belge.No,
-                               Y.Tip == "D" ? Y.Tutar : null, Y.Tip == "D" ? null : Y.Tutar };
+            object[] Satir = SatirAlanlari(Kayit[i]);
             for (int m = 0; m < Satir.Length; m++) Veri[i, m] = Satir[m];
             Ilerleme = (int)((i + 1L) * 100 / Sat);
         }
         ClsExcel.Aç(Ad);
-        ClsExcel.xlSheet.Range["A1"].Resize[1, Bas.Length].Value = Bas;
-        ClsExcel.xlSheet.Range["A2"].Resize[Sat, Bas.Length].Value = Veri;
+        ClsExcel.xlSheet.Range["A1"].Resize[1, Başliklar.Length].Value = Başliklar;
+        ClsExcel.xlSheet.Range["A2"].Resize[Sat, Başliklar.Length].Value = Veri;
         ClsExcel.SayiFormatla("L:M", "#.##0,00");
         ClsExcel.SonDüzenlemeler();
         ClsExcel.Göster();
@@ -454,16 +461,10 @@ public static class e_Defter
         Ilerleme = 0;
         using (StreamWriter Yaz = new StreamWriter(Dosya, false, new UTF8Encoding(true)))
         {
-            Yaz.WriteLine("Kayıt No;Yev. Tarihi;Yev. No;Fiş No;Kayıt Açıklaması;Satır No;Kod;Ana Hesap Adı;Muv. Kod;Muavin Hesap Adı;Belge No;Borç (TL);Alacak (TL)");
+            Yaz.WriteLine(string.Join(";", Başliklar));
             for (int i = 0; i < Kayit.Length; i++)
             {
-                YDetay Y = Senelik.Yevmiyeler[Kayit[i].YNo].Detay[Kayit[i].DetayNo];
-                Hesaplar_ H = Senelik.Hesaplar[Y.Hesap], A = Senelik.Hesaplar[Y.AltHesap];
-                string Tutar = Y.Tutar.ToString("0.00", Türkçe);
-                string[] Alan = { Kayit[i].KayitNo.ToString(), Kayit[i].Tarih.ToString("dd.MM.yyyy"), Kayit[i].YevmiyeNo.ToString(), Kayit[i].FişNo,
-                                  Y.Açiklama, Y.SatirNo.ToString(), H.HsNo, H.HsAdi, A.HsNo ?? "", A.HsAdi ?? "", Y.Belge.No,
-                                  Y.Tip == "D" ? Tutar : "", Y.Tip == "D" ? "" : Tutar };
-                Yaz.WriteLine(string.Join(";", Alan.Select(CsvAlani)));
+                Yaz.WriteLine(string.Join(";", SatirAlanlari(Kayit[i]).Select(a => CsvAlani(a is double T ? T.ToString("0.00", Türkçe) : Convert.ToString(a)))));
                 Ilerleme = (int)((i + 1L) * 100 / Kayit.Length);
             }
         }

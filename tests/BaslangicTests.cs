@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 public class BaslangicTests
@@ -62,15 +66,33 @@ public class BaslangicTests
         Dradeto_Adres.Url = Adres;
         try
         {
-            Bilgi = "Test!30";
+            // Bilinmeyen ya da boş yanıt aboneye dokunmaz.
+            PrgA.Abone.Lisans_Kalan = 5;
             PrgA.KullanimIşle();
-            Assert.True(PrgA.Abone.Test);
-            Assert.Equal(30, PrgA.Abone.Lisans_Kalan);
+            Assert.Equal(5, PrgA.Abone.Lisans_Kalan);
 
-            Bilgi = "Kalan:365";
-            PrgA.KullanimIşle();
-            Assert.False(PrgA.Abone.Test);
-            Assert.Equal(DateTime.Today.AddDays(365), PrgA.Abone.Bitir_Tarih);
+            // "Süre Bitti!" (Türkçe harfi kodlu gelir): süre bitmiş sayılır, ileti, sonra giriş ekranı.
+            Bilgi = "S|ure Bitti!";
+            List<string> Açılan = new List<string>();
+            Timer Z = new Timer { Interval = 100 };
+            Z.Tick += (s, e) =>
+            {
+                foreach (Form F in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!F.Visible || !F.Modal) continue;
+                    Açılan.Add(F.GetType().Name);
+                    // Giriş ekranı reddedilince programı bitirir: test onu bitirmeden kapatır.
+                    if (F is FrmHesap) typeof(FrmHesap).GetField("Bitti", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(F, true);
+                    F.DialogResult = DialogResult.Cancel;
+                }
+            };
+            Z.Start();
+            try { PrgA.KullanimIşle(); }
+            finally { Z.Dispose(); }
+            Assert.Equal(-1, PrgA.Abone.Lisans_Kalan);
+            Assert.Equal(DateTime.Today.AddDays(-1), PrgA.Abone.Bitir_Tarih.Date);
+            Assert.Equal("FrmHesap", Açılan.Last());
+            Assert.Equal(2, Açılan.Count);
         }
         finally
         {

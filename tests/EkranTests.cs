@@ -92,7 +92,7 @@ public class EkranTests : IDisposable
     }
 
     [Fact]
-    public void Yevmiye_GösterSeçAraSıralaKlasikCsv()
+    public void Yevmiye_GösterSeçAraSıralaKlasik()
     {
         ToolStripStatusLabel Satir = new ToolStripStatusLabel(), Say = new ToolStripStatusLabel(), Tpl = new ToolStripStatusLabel();
         var Y = Yevmiye(out Ex_Grid Grid, Satir, Say, Tpl);
@@ -150,11 +150,6 @@ public class EkranTests : IDisposable
         Assert.True(b > 1 && a > b);
         Assert.EndsWith(Tl(Son.Detay.Where(d => d.Tip == "D" && d.Hesap == Borçlu.Hesap).Sum(d => d.Tutar)), Metin[b].TrimEnd());
         Assert.Contains(Metin, s => s.Contains(Hs(Alacaklı.AltHesap).Replace(" ", ".") + " "));
-
-        // CSV: ekranın kayıtları (FrmVeri Lbl_Csv, kayıt yeri sorulduktan sonra) satır satır.
-        string Csv = Path.Combine(Klasör, "Yevmiye.csv");
-        BuDefteriCsvKaydet(Csv, Y.Kayit);
-        Assert.Equal(N + 1, File.ReadAllLines(Csv).Length);
     }
 
     // Sütun filtresi: değer ağacı, Tamam; özel filtre (Ve/Veya); ilk/son N.

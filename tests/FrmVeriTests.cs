@@ -88,6 +88,7 @@ public class FrmVeriTests
             Type.GetType("Program, Denetim").GetMethod("Başla", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { "" });
         });
         İş.SetApartmentState(System.Threading.ApartmentState.STA);
+        İş.IsBackground = true;
         İş.Start();
         Assert.True(İş.Join(30000));
         Assert.Equal("Proje1", Başlık);

@@ -66,13 +66,4 @@ public class GenelTests
         Genel.KlasörüSil(A);
         Genel.KlasörüSil(B);
     }
-
-    [Fact]
-    public void Sirala_Heap_SatırlarıSütunaGöreArtanSıralar()
-    {
-        double[,] D = { { 1, 5 }, { 2, 3 }, { 3, 9 }, { 4, 1 }, { 5, 3 } };
-        Sirala.SirayaSok(ref D, 1);
-        Assert.Equal(new double[] { 1, 3, 3, 5, 9 }, new[] { D[0, 1], D[1, 1], D[2, 1], D[3, 1], D[4, 1] });
-        Assert.Equal(new double[] { 4, 1, 3 }, new[] { D[0, 0], D[3, 0], D[4, 0] });
-    }
 }

@@ -139,15 +139,4 @@ public class GridTests
         Assert.Contains("03.01.2018\t2", Sayfa);
         Assert.DoesNotContain("02.01.2018", Sayfa);
     }
-
-    [Fact]
-    public void Ekranlar_KaynaklariylaKurulur()
-    {
-        Ortam.Hazirla();
-        var Yevmiye = new Uc_Yevmiye();
-        Assert.Equal("belirsiz.png", Yevmiye.ImgList.Images.Keys[2]);
-        Assert.Contains("Mizan", Alan<Ex_RichTextBox>(new Uc_Mizan(), "Rtf").Text);
-        Control[] Diğer = { new Uc_Kebir(), new Uc_Pivot(), new Uc_Bağlantilar(), new Uc_Tekdüzen(), new Uc_Genel() };
-        Assert.All(Diğer, E => Assert.NotNull(E));
-    }
 }

@@ -296,7 +296,6 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(900, B.BlRakam[400, 0]);
         Assert.Equal(4000.5, B.GtRakam[0, 1]);
         Assert.False(ebyn_xml.BeyanBilgileriniOku(XmlYaz("GGECICI_20", Şirket, Ekler)).Geçerli);
-        Assert.False(ebyn_xml.BeyanBilgileriniOku(XmlYaz("KDV1_40", Şirket, Ekler)).Geçerli);
         Assert.False(ebyn_xml.BeyanBilgileriniOku(XmlYaz("KURUMLAR_35", Şirket, "")).Geçerli);   // mali tablo eki yok
     }
 

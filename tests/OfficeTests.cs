@@ -46,7 +46,7 @@ public class OfficeTests
             string[] Satirlar = File.ReadAllLines(Yol);
             string Metin = string.Join("\n", Satirlar);
 
-            Assert.Contains("Mükellef: " + Ana.Bilgi.Unvan, Metin);   // defterden okunan unvan
+            Assert.Contains("Mükellef: Örnek Ticaret Ltd. Şti.", Metin);   // defterden okunan unvan
             Assert.Contains("Vergi Kimlik No: " + Genel.VergiNoFormatli("1234567808"), Metin);
             Assert.Contains("Hesap Dönemi: 2018", Metin);
             Assert.Contains(PrgA.Abone.AdSoyad + "\n" + PrgA.Abone.Unvan, Metin);

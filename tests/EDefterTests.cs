@@ -86,6 +86,48 @@ public class EDefterTests
     }
 
     [Fact]
+    public void Liste_Ekle_Cikart_Tetkik_Paketle_Temizle()
+    {
+        Ortam.Hazirla();
+        string Kaynak = GeçiciKlasör(), Klasör = GeçiciKlasör(), ZipKlasör = GeçiciKlasör(), Paket = Path.Combine(Kaynak, "p.zip");
+        Zip.ZiplanmişDosyayiKlasöreAç(Kaynak, DemoZip());
+        string[] Demo = Directory.GetFiles(Kaynak);      // 14 dosya: 3'ü klasörde, 10'u zipte, 1'i tek
+        for (int i = 0; i < 13; i++) File.Move(Demo[i], Path.Combine(i < 3 ? Klasör : ZipKlasör, Path.GetFileName(Demo[i])));
+        ZipFile.CreateFromDirectory(ZipKlasör, Paket);
+        string[] Adlar() => Directory.GetFiles(Ana.AraKlasör).Select(Path.GetFileName).OrderBy(d => d).ToArray();
+        List<string> Tıkla(Uc_Defter U, string Ad) => Ortam.Yanıtla(() => Çağır(U, Ad, null, EventArgs.Empty));
+        using (Form F = new Form())
+        {
+            Uc_Defter U = EkranıKur(F);
+            var Veri = new DataObject(DataFormats.FileDrop, new[] { Klasör, Paket, Demo[13] });
+            Assert.Empty(Ortam.Yanıtla(() => Çağır(U, "LstDefter_DragDrop", null, new DragEventArgs(Veri, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy))));
+            Assert.Equal(14, U.LstDefter.Items.Count);
+            Assert.Equal(Demo.Select(Path.GetFileName).OrderBy(d => d), Adlar());
+
+            U.LstDefter.SelectedIndex = 0;
+            string Silinen = U.LstDefter.Items[0].ToString();
+            Assert.Empty(Tıkla(U, "BtnSil_Click"));
+            Assert.Equal(13, U.LstDefter.Items.Count);
+            Assert.DoesNotContain(Silinen, Adlar());
+
+            string Ayar = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", GeçiciKlasör());
+            U.LstDefter.SelectedIndex = 0;
+            try { Assert.StartsWith("Program bulunamadı!", Tıkla(U, "BtnTetkik_Click").Single()); }
+            finally { Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Ayar); }
+
+            string Çıktı = Path.Combine(Kaynak, "Paket.zip");
+            Assert.Equal("Paketleme tamamlandı.", Ortam.Yanıtla(Dosya: Çıktı, Eylem: () => Çağır(U, "Lbl_Zipla_Click", null, EventArgs.Empty)).Single());
+            using (ZipArchive Z = ZipFile.OpenRead(Çıktı))
+                Assert.Equal(Adlar(), Z.Entries.Select(g => g.FullName).OrderBy(d => d));
+
+            Assert.Empty(Tıkla(U, "BtnTemizle_Click"));
+            Assert.Empty(U.LstDefter.Items);
+            Assert.Empty(Adlar());
+        }
+    }
+
+    [Fact]
     public void DosyaAdi_Kurallari()
     {
         Ortam.Hazirla();

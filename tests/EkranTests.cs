@@ -122,6 +122,25 @@ public class EkranTests : IDisposable
         Y.TxtAra.Text = "yokböyle";
         Assert.Contains("En sona ulaşıldı!", Ortam.Yanıtla(() => Tıkla(Y.Btn_Ara1)));
 
+        // Ctrl+F ve F3 ana pencerenin tuş olayından: arama paneli açılır, F3 sıradaki eşleşmeye geçer.
+        FrmVeri V = null;
+        var G = new FrmGiriş();
+        Ortam.Yanıtla(() => V = new FrmVeri(G, "Proje1"));
+        typeof(FrmVeri).GetField("Yev", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(V, Y);
+        Tıkla(Al<Label>(Y, "LblKapat_4"));
+        F.AcceptButton = null;
+        Çağır(V, "FrmVeri_KeyDown", V, new KeyEventArgs(Keys.Control | Keys.F));
+        Assert.True(Y.Pnl_Ara.Visible);
+        Assert.Same(Y.Btn_Ara1, F.AcceptButton);
+        Y.CmbAra.Text = "Yevmiye No";
+        Y.TxtAra.Text = Y0.YevNo.ToString();
+        Çağır(V, "FrmVeri_KeyDown", V, new KeyEventArgs(Keys.F3));
+        Assert.Equal(new System.Drawing.Point(2, 0), Grid.CurrentCellAddress);
+        Çağır(V, "FrmVeri_KeyDown", V, new KeyEventArgs(Keys.F3));
+        Assert.Equal(1, Grid.CurrentCellAddress.Y);
+        V.Dispose();
+        G.Dispose();
+
         // Sırala: Borç Tutarı büyükten küçüğe; Kayıt No ile ilk sıraya dönülür.
         Y.Sirala();
         Y.Cmb_Sira1.Text = "Borç Tutarı";
@@ -150,6 +169,21 @@ public class EkranTests : IDisposable
         Assert.True(b > 1 && a > b);
         Assert.EndsWith(Tl(Son.Detay.Where(d => d.Tip == "D" && d.Hesap == Borçlu.Hesap).Sum(d => d.Tutar)), Metin[b].TrimEnd());
         Assert.Contains(Metin, s => s.Contains(Hs(Alacaklı.AltHesap).Replace(" ", ".") + " "));
+
+        // Tekdüzen açıklaması menüden: Genel hesabın tanımını, Denetlenmesi denetim notunu gösterir.
+        Assert.True(Ana.ResourceDosyalariAktar());
+        Grid.CurrentCell = Grid[0, 0];
+        var Tdz = Al<Uc_Tekdüzen>(Y, "Tekdüzen");
+        Tıkla(Al<ToolStripMenuItem>(Y, "MnGenel"));
+        Assert.True(Tdz.Visible);
+        Assert.Equal("100 KASA Hesabı", Tdz.Lbl_Başlik.Text);
+        // Gösterilen metin seçili düğmenin Bilgiler'idir (Mono'nun WebBrowser'ı DocumentText'i tutmaz).
+        Assert.True(Al<RadioButton>(Tdz, "RB_1").Checked);
+        Assert.StartsWith("100 KASA hesabı, 10 HAZIR DEĞERLER grubunda", Al<string[]>(Tdz, "Bilgiler")[1]);
+        Tıkla(Al<ToolStripMenuItem>(Y, "MnDenetlenmesi"));
+        Assert.True(Al<RadioButton>(Tdz, "RB_4").Checked);
+        Assert.StartsWith("Özel bir denetim yöntemi önerilmemiştir.", Al<string[]>(Tdz, "Bilgiler")[4]);
+
     }
 
     // Sütun filtresi: değer ağacı, Tamam; özel filtre (Ve/Veya); ilk/son N.
@@ -274,6 +308,20 @@ public class EkranTests : IDisposable
         Assert.Equal(Hesap.Count + 1, Excel.Length);
         Assert.StartsWith("Yev. Tarihi\tYev. No", Excel[0]);
 
+        // Her alt hesap ayrı sayfaya: "120 Tümü" ve alt hesap kodlarıyla adlanan sayfalar.
+        Al<RadioButton>(K, "RB_2").Checked = true;
+        string Yol = Ortam.BasılanYol(() => Tıkla(K.BtnExcel));
+        var AltHs = Hesap.GroupBy(x => Hs(x.D.AltHesap).Replace(" ", "."));
+        Assert.Equal(AltHs.Select(a => a.Key).Append("120 Tümü").OrderBy(a => a), Directory.GetFiles(Yol).Select(Path.GetFileNameWithoutExtension).OrderBy(a => a));
+        Assert.Equal(Hesap.Count + 1, File.ReadAllLines(Path.Combine(Yol, "120 Tümü.txt")).Length);
+        foreach (var A in AltHs)
+        {
+            string[] Sayfa = File.ReadAllLines(Path.Combine(Yol, A.Key + ".txt"));
+            Assert.Equal(A.Count() + 1, Sayfa.Length);
+            var (Y1, D1) = A.First();
+            Assert.StartsWith(string.Join("\t", Y1.Tarih.ToString("dd.MM.yyyy"), Y1.YevNo, Y1.FişNo, D1.Açiklama, (D1.Tip == "D" ? D1.Tutar : 0).ToString("#,##0.00")) + "\t", Sayfa[1]);
+        }
+
         // "Bu Hesap Nasıl Denetlenir?": Ana'nın yazdığı tekdüzen hesap planından.
         Assert.True(Ana.ResourceDosyalariAktar());
         Assert.Empty(Ortam.Yanıtla(() => Tıkla(K.BtnYardimKebir)));
@@ -328,6 +376,16 @@ public class EkranTests : IDisposable
         Tıkla(Al<Label>(M, "Lbl_Komut"));
         double İkinci = Satirlar.Where(x => x.Y.YevNo >= Senelik.Yevmiyeler[1].YevNo && x.D.Tip == "D").Sum(x => x.D.Tutar);
         Assert.Equal(Tl(İkinci), Hücre(Grid, 2, Grid.RowCount - 1));
+
+        // Yardım: seçilen konu eDefter.Hlp'den yardım penceresinde.
+        Assert.True(Ana.ResourceDosyalariAktar());
+        Al<ComboBox>(M, "CmbYardim").SelectedIndex = 1;
+        Tıkla(Al<Button>(M, "BtnYardim"));
+        var Yrd = Application.OpenForms.OfType<Yardim>().Single();
+        string Konu = Yrd.Controls.OfType<RichTextBox>().Single().Text;
+        Yrd.Dispose();
+        Assert.Equal("Mizanın Düzenlenmesi", Yrd.Text);
+        Assert.StartsWith("1. Dönem içindeki bütün yevmiye kayıtları", Konu);
     }
 
     [Fact]
@@ -365,6 +423,12 @@ public class EkranTests : IDisposable
         Grid_Yev.CurrentCell = Grid_Yev[0, 1];
         Tıkla(Al<ToolStripMenuItem>(B, "MnKlasikYevmiye"));
         Assert.Contains(" 19 ", P.Controls.OfType<KlasikYevmiye>().Single().Txt.Lines[0]);
+
+        // Tümü Excel'e: listedeki iki kayıt, başlık satırıyla.
+        string Yol = Ortam.BasılanYol(() => Tıkla(Al<ToolStripMenuItem>(B, "MnTümüExcele")));
+        string[] Sayfa = File.ReadAllLines(Directory.GetFiles(Yol).Single());
+        Assert.Equal(3, Sayfa.Length);
+        Assert.Equal(new[] { "14", "19" }, Sayfa.Skip(1).Select(s => s.Split('\t')[2]));
     }
 
     [Fact]
@@ -413,6 +477,13 @@ public class EkranTests : IDisposable
         Tıkla(Al<Label>(Pv, "Lbl_Güncelleştir"));
         Assert.Equal("Borç", Grid.Columns[0].HeaderText);
         Assert.Equal(Kasa.Count(x => x.D.Tip == "D").ToString(), Hücre(Grid, 0, i));
+
+        // Excel'e: sütun başlıkları, satır başlıkları ve formülle alınan toplam satırı.
+        string Yol = Ortam.BasılanYol(() => Tıkla(Al<Label>(Pv, "Lbl_Excel")));
+        string[] Sayfa = File.ReadAllLines(Path.Combine(Yol, "Pivot.txt"));
+        Assert.Equal("\tBorç\tBorç Toplamı\tAlacak Toplamı", Sayfa[0]);
+        Assert.Equal(Satir.Length + 2, Sayfa.Length);
+        Assert.Equal(string.Join("\t", "Toplam...", Satirlar.Count(x => x.D.Tip == "D"), Tl(Toplam), Tl(Toplam)), Sayfa.Last());
     }
 
     [Fact]

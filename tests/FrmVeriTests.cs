@@ -175,6 +175,18 @@ public class FrmVeriTests
         Assert.Equal("2018", Al<ToolStripStatusLabel>(V, "Alt_Dönem").Text);
         Assert.True(Al<ToolStripMenuItem>(V, "MnYevmiye").Enabled);
         Assert.Equal("ü", Al<Label>(V, "Lbl_Var1").Text);
+        // Aynı yevmiye verisi bir .Ypz dosyası olarak da açılır: defter, unvan, yıl dosyadan gelir.
+        string Ypz = Path.Combine(Ortam.Klasör, Guid.NewGuid().ToString("N"));
+        e_Defter.ProjeyiKaydet(Ypz);
+        File.Move(Ypz + ".Yp_", Ypz + ".Ypz");
+        Kapat(V);
+
+        V = Aç(Ypz + ".Ypz");
+        Assert.Equal(Madde, e_Defter.Senelik.Yevmiyeler.Length);
+        Assert.Equal(Unvan, V.Text);
+        Assert.Equal("2018", Al<ToolStripStatusLabel>(V, "Alt_Dönem").Text);
+        Assert.Equal("123 456 7808", Al<ToolStripStatusLabel>(V, "Alt_VKN").Text);
+        Assert.NotNull(Ana.Data.YevmiyeDefteri[4].Veri);
         Kapat(V);
     }
 

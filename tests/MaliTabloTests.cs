@@ -61,33 +61,6 @@ public class MaliTabloTests : IDisposable
         foreach (string D in Directory.GetFiles(Path.Combine(K, "a"), "*-Y-*.xml").OrderBy(d => d)) e_Defter.EDefter_Oku(D);
     }
 
-    /// <summary>Ortam.Yanıtla gibi; ayrıca açılan dosya penceresine Yol'u yazıp onaylar.</summary>
-    static List<string> Seçerek(string Yol, Action Eylem)
-    {
-        var Metinler = new List<string>();
-        var Önceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-        var Z = new Timer { Interval = 100 };
-        Z.Tick += (s, e) =>
-        {
-            foreach (Form P in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (Önceki.Contains(P) || !P.Visible || !P.Modal) continue;
-                if (P.GetType().GetField("owner", Gizli)?.GetValue(P) is FileDialog D)
-                {
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Gizli).GetValue(D)).Text = Yol;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Gizli).Invoke(D, new object[] { null, EventArgs.Empty });
-                    continue;
-                }
-                Metinler.Add((string)typeof(Ortam).GetMethod("İletiMetni", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { P }));
-                P.DialogResult = DialogResult.OK;
-            }
-        };
-        Z.Start();
-        try { Eylem(); }
-        finally { Z.Stop(); Z.Dispose(); }
-        return Metinler;
-    }
-
     static Ana._Tablo Tablo => Ana.Data.MaliTablo[4];
 
     Uc_GelirTablosu GelirTablosuÜret(string Çeyrek, int SonKayit)
@@ -140,7 +113,7 @@ public class MaliTabloTests : IDisposable
 
         // Çıktılar: pdf, yazıcı (yazıcı yoksa dosya), Excel.
         string Pdf = Path.Combine(Ortam.Klasör, "Bilanco_" + Guid.NewGuid().ToString("N") + ".pdf");
-        Seçerek(Pdf, () => Tıkla(Al<Label>(B, "Lbl_Pdf")));
+        Ortam.Yanıtla(Dosya: Pdf, Eylem: () => Tıkla(Al<Label>(B, "Lbl_Pdf")));
         string Metin = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(Pdf));
         Assert.StartsWith("%PDF-1.4", Metin);
         Assert.Contains("(AKTIF TOPLAMI) Tj", Metin);
@@ -148,16 +121,21 @@ public class MaliTabloTests : IDisposable
         int Xref = int.Parse(Metin.Substring(Metin.LastIndexOf("startxref") + 10).Split('\n')[0]);
         Assert.StartsWith("xref", Metin.Substring(Xref));
 
-        var Yazıcı = Ortam.Yanıtla(() => Tıkla(Al<Label>(B, "Lbl_Print")));
-        if (Yazıcı.Count > 0) Assert.True(File.Exists(Yazıcı[0].Split('\n')[1]));
+        var Yazıcı = Ortam.Yanıtla(() => Tıkla(Al<Label>(B, "Lbl_Print")));   // Mono'da kurulu yazıcı yok
+        Assert.True(File.Exists(Assert.Single(Yazıcı).Split('\n')[1]));
 
+        Assert.Contains("AKTİF TOPLAMI\t\t253.200,00", ExcelSayfası(Al<Label>(B, "Lbl_Excele"), "Bilanço"));       // önceki dönem boş
+    }
+
+    /// <summary>Ekranın Excel düğmesine basar; Excel yerine geçenin yazdığı sayfanın metnini döner.</summary>
+    static string ExcelSayfası(Control Düğme, string Sayfa)
+    {
         var Çıktı = new StringWriter();
         TextWriter Eski = Console.Out;
         Console.SetOut(Çıktı);
-        try { Tıkla(Al<Label>(B, "Lbl_Excele")); }
+        try { Tıkla(Düğme); }
         finally { Console.SetOut(Eski); }
-        string Sayfa = File.ReadAllText(Path.Combine(Çıktı.ToString().Trim().Split('\n').Last().Trim(), "Bilanço.txt"));
-        Assert.Contains("AKTİF TOPLAMI\t\t253.200,00", Sayfa);       // önceki dönem boş
+        return File.ReadAllText(Path.Combine(Çıktı.ToString().Trim().Split('\n').Last().Trim(), Sayfa + ".txt"));
     }
 
     [Fact]
@@ -180,6 +158,16 @@ public class MaliTabloTests : IDisposable
         Ortam.Yanıtla(() => Tıkla(Al<Label>(G, "Lbl_Komut")));
         Assert.Equal(0, Tablo.Gt_Rakam[0, 0]);
         Assert.Equal(90000, Tablo.Gt_Rakam[0, 3]);
+
+        // Çıktılar çeyrek sütunlarıyla: pdf ve Excel.
+        string Pdf = Path.Combine(Ortam.Klasör, "Gelir_" + Guid.NewGuid().ToString("N") + ".pdf");
+        Ortam.Yanıtla(Dosya: Pdf, Eylem: () => Tıkla(Al<Label>(G, "Lbl_Pdf")));
+        string Metin = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(Pdf));
+        Assert.StartsWith("%PDF-1.4", Metin);
+        Assert.Contains("(IV. Dönem) Tj", Metin);
+        Assert.Contains("(90.000,00) Tj", Metin);
+        Assert.Contains("(21.500,00) Tj", Metin);
+        Assert.Contains("1. Yurt İçi Satışlar\t90.000,00\t\t\t\r\n", ExcelSayfası(Al<Label>(G, "Lbl_Excele"), "Gelir Tablosu"));
 
         // Temizle yalnız seçili çeyreği siler.
         Al<RadioButton>(G, "RB_10").Checked = true;
@@ -215,6 +203,20 @@ public class MaliTabloTests : IDisposable
         return string.Join("\r\n", L);
     }
 
+    /// <summary>Geçici (Kurumlar) vergi beyannamesinin pdf metni: 2018 II. Dönem.</summary>
+    static string GeçiciMetni()
+    {
+        var L = new List<string> { "GEÇİCİ VERGİ BEYANNAMESİ", "KURUMLAR", "KADIKÖY VD", "", "", "", "2018", "KADIKÖY VERGİ DAİRESİ MÜDÜRLÜĞÜ 2. Dönem" };
+        while (L.Count < 13) L.Add("");
+        L.AddRange(new[] { "1234567808", "ÖRNEK TİCARET", "LTD. ŞTİ.", "2125551234", "ornek@ornek.example", "", "",
+            "1.500,00", "Geçici Vergi Matrahı 60.000,00", "Önceki Dönemlerde Hesaplanan Geçici Vergi", "Hesaplanan Geçici Vergi 15.000,00",
+            "", "", "0,00", "", "", "0,00", "Ödenmesi Gereken Geçici Vergi 13.500,00", "", "0,00", "0,00" });
+        while (L.Count < 45) L.Add("");
+        L.AddRange(new[] { "GELİR TABLOSU", "1. Yurt İçi Satışlar 0,00 90.000,00" });
+        while (L.Count < 90) L.Add("");
+        return string.Join("\r\n", L);
+    }
+
     Uc_Beyan BeyanEkranı()
     {
         var U = Aç(new Uc_Beyan());
@@ -245,6 +247,36 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(253200, Al<Mt_Bilanço>(U, "Bl").RakamÖğren("PASİF", 0), 2);
         Assert.Equal(777, Ana.Data.Beyan[3].Gt_Rakam[0, 1]);      // önceki yılın çeyrekleri korunur
 
+        // Geçici vergi beyanı (II. Dönem) rakamları kendi çeyrek sütununa; yıllık sütun korunur.
+        Clipboard.SetText(GeçiciMetni());
+        Assert.Empty(Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
+        B = Ana.Data.Beyan[4];
+        Assert.Equal(60000, B.Geç_Vergi[1, 2]);          // matrah
+        Assert.Equal(15000, B.Geç_Vergi[2, 2]);          // hesaplanan
+        Assert.Equal(13500, B.Geç_Vergi[4, 2]);          // ödenecek
+        Assert.Equal(90000, B.Gt_Rakam[0, 2]);
+        Assert.Equal(140000, B.Gt_Rakam[0, 0]);
+        Al<RadioButton>(U, "RB_2").Checked = true;
+        var Geçici = Al<Ex_Grid>(U, "Grid_Gec_Beyan");
+        Assert.Equal("2018 / II. Dönem", Geçici.Columns[2].HeaderText);
+        Assert.Equal("60.000,00", Geçici[2, 1].Value);
+
+        // Temizle seçili yılın beyanını siler.
+        Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Temizle_1")));
+        Assert.Equal("", Geçici[2, 1].Value);
+        B = Ana.Data.Beyan[4];
+        Assert.Equal(0, B.Geç_Vergi[1, 2]);
+        Assert.Equal(0, B.Gt_Rakam[0, 0]);
+        Assert.Equal(0, B.Bl_Rakam[0, 0]);
+
+        // Açık yıldan başka yılın beyanı kendi yılına yazılır ve bu söylenir; açık yıl boş kalır.
+        Al<RadioButton>(U, "RB_1").Checked = true;
+        Ana.Bilgi.Yil = 2019;
+        Clipboard.SetText(PdfMetni());
+        Assert.Contains("Bilgileriniz okunmuş ve ilgili olduğu yıla aktarılmıştır.", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
+        Assert.Equal(11000, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
+        Assert.Equal(0, Al<Mt_Bilanço>(U, "Bl").RakamÖğren("PASİF", 0), 2);
+
         Ana.Bilgi.VergiNo = "9999999999";
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
     }
@@ -270,7 +302,7 @@ public class MaliTabloTests : IDisposable
         Ana.Bilgi = new Ana._Bilgi { Unvan = "X Ltd. Şti.", VergiNo = "1234500000", Yil = 2017 };    // yeni proje
         var U = BeyanEkranı();
         Al<CheckBox>(U, "Chk_Önce").Checked = true;
-        var M = Seçerek(XmlYaz("KURUMLAR_35", Şirket, Ekler), () => Tıkla(Al<Label>(U, "Lbl_Xmlden")));
+        var M = Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", Şirket, Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden")));
         Assert.Equal("Örnek Ticaret Ltd. Şti.", Ana.Bilgi.Unvan);   // ISO-8859-9 ile okundu
         Assert.Equal("1234567808", Ana.Bilgi.VergiNo);
         Assert.Equal(2018, Ana.Bilgi.Yil);
@@ -281,8 +313,8 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(4000.5, Ana.Data.Beyan[3].Gt_Rakam[0, 0]);
         Assert.Contains(M, m => m.StartsWith("Bilanço toplamları eşit değil!") && m.Contains("Fark: 100,00"));
 
-        Assert.Contains("Bu beyanname formatı şimdilik desteklenmiyor!", Seçerek(XmlYaz("KGECICI_28", Şirket, Ekler), () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
-        Assert.Contains("Bu beyanname başka mükellefe aittir!", Seçerek(XmlYaz("KURUMLAR_35", "<vergiNo>9999999999</vergiNo>", Ekler), () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
+        Assert.Contains("Bu beyanname formatı şimdilik desteklenmiyor!", Ortam.Yanıtla(Dosya: XmlYaz("KGECICI_28", Şirket, Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
+        Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", "<vergiNo>9999999999</vergiNo>", Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
     }
 
     [Fact]
@@ -355,6 +387,12 @@ public class MaliTabloTests : IDisposable
         K.Göster();
         var Grid = Al<Ex_Grid>(K, "Grid_Tablo");
         Assert.Equal(new[] { "Hesap Adı", "Beyan Edilen", "Üretilen", "Fark" }, Grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+        // Boş, salt okunur bir kıyas tablosudur: tutarlar sağa yaslı, sütunlar sıralanmaz; ekran bekleme görünümünün sahibi olur.
+        Assert.Equal(0, Grid.RowCount);
+        Assert.True(Grid.ReadOnly);
+        Assert.Equal(DataGridViewContentAlignment.MiddleRight, Grid.Columns[3].DefaultCellStyle.Alignment);
+        Assert.All(Grid.Columns.Cast<DataGridViewColumn>(), c => Assert.Equal(DataGridViewColumnSortMode.NotSortable, c.SortMode));
+        Assert.Same(K, Altlar.Gönderen);
     }
 
     [Fact]
@@ -371,7 +409,7 @@ public class MaliTabloTests : IDisposable
             var A = new Uc_Analiz(0);
             A.Göster(F, true);
             Al<RadioButton>(A, "RB_50").Checked = true;            // yeni veri dosyası
-            Seçerek(Mtz, () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
+            Ortam.Yanıtla(Dosya: Mtz, Eylem: () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             var M = Ortam.Yanıtla(() => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             Assert.Contains(M, m => m.Contains("Analiz.exe"));      // analiz programına .Tmp dosyası verildi
             Assert.Equal(Mtz, Ana.Data.MtVeriDosyasi);

@@ -12,17 +12,6 @@ using Xunit;
 /// </summary>
 public class OfficeTests
 {
-    // Eylemin konsola bastığı son satır (yerine geçenin yazdığı yol).
-    static string BasılanYol(Action Eylem)
-    {
-        TextWriter Önceki = Console.Out;
-        var Yazi = new StringWriter();
-        Console.SetOut(Yazi);
-        try { Eylem(); }
-        finally { Console.SetOut(Önceki); }
-        return Yazi.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Last();
-    }
-
     static void Tıkla(object Nesne, string Olay) =>
         Nesne.GetType().GetMethod(Olay, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Nesne, new object[] { null, EventArgs.Empty });
 
@@ -42,7 +31,7 @@ public class OfficeTests
             Ortam.Yanıtla(() => Tıkla(Defter, "BtnTest_Click"));
             object[] Liste = Defter.LstDefter.Items.Cast<object>().ToArray();
             Assert.NotEmpty(Liste);
-            string Yol = BasılanYol(() => Tıkla(Defter, "Lbl_Tutanak_Click"));
+            string Yol = Ortam.BasılanYol(() => Tıkla(Defter, "Lbl_Tutanak_Click"));
             string[] Satirlar = File.ReadAllLines(Yol);
             string Metin = string.Join("\n", Satirlar);
 
@@ -93,7 +82,7 @@ public class OfficeTests
             e_Defter.EDefter_Oku(Dosya);
         e_Defter.Yillik_[] Kayit = e_Defter.YillikKayitlariÖğren();
 
-        string Yol = BasılanYol(() => Altlar.ExcelÇiktiArka(Kayit));
+        string Yol = Ortam.BasılanYol(() => Altlar.ExcelÇiktiArka(Kayit));
         Form.Dispose();
 
         string[] Satirlar = File.ReadAllLines(Directory.GetFiles(Yol).Single());
@@ -137,7 +126,7 @@ public class OfficeTests
         Assert.True(ClsExcel.SayfaAdiDeğiştir(3, new string('x', 31)));
         // Yeni sayfalar sona eklenir: seçilen üçüncü sayfa, son eklenendir.
         ClsExcel.xlSheet.Range["A1"].Resize[1, 1].Value = new[] { "son" };
-        string Yol = BasılanYol(ClsExcel.Göster);
+        string Yol = Ortam.BasılanYol(ClsExcel.Göster);
         Assert.Equal(3, Directory.GetFiles(Yol).Length);
         Assert.Equal("son", File.ReadAllText(Path.Combine(Yol, new string('x', 31) + ".txt")).Trim());
     }
@@ -153,7 +142,7 @@ public class OfficeTests
         ClsExcel.xlSheet.Cells[3, 2] = "=SUM(B1:B2)";
         ClsExcel.SayiFormatla("B", "#.##0,00");
         ClsExcel.SonDüzenlemeler();
-        string Yol = BasılanYol(ClsExcel.Göster);
+        string Yol = Ortam.BasılanYol(ClsExcel.Göster);
         Assert.Equal(new[] { "a\t1.234,50", "b\t10,00", "\t1.244,50" }, File.ReadAllLines(Directory.GetFiles(Yol).Single()));
     }
 }

@@ -38,10 +38,12 @@ static class Ortam
 
     /// <summary>
     /// Eylemi çalıştırır; bu sırada açılan her kalıcı pencereyi (ileti kutusu, form) Cevap ile kapatır.
+    /// Dosya verilirse açılan dosya penceresine (Mono'nun FileDialog formu) onu yazıp onaylar.
     /// Kapatılan ileti kutularının metinlerini döndürür.
     /// </summary>
-    public static List<string> Yanıtla(Action Eylem, DialogResult Cevap = DialogResult.OK)
+    public static List<string> Yanıtla(Action Eylem, DialogResult Cevap = DialogResult.OK, string Dosya = null)
     {
+        const BindingFlags Gizli = BindingFlags.Instance | BindingFlags.NonPublic;
         List<string> Metinler = new List<string>();
         HashSet<Form> Önceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         System.Windows.Forms.Timer Zamanlayici = new System.Windows.Forms.Timer { Interval = 100 };
@@ -50,6 +52,12 @@ static class Ortam
             foreach (Form F in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (Önceki.Contains(F) || !F.Visible || !F.Modal) continue;
+                if (Dosya != null && F.GetType().GetField("owner", Gizli)?.GetValue(F) is FileDialog D)
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Gizli).GetValue(D)).Text = Dosya;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Gizli).Invoke(D, new object[] { null, EventArgs.Empty });
+                    continue;
+                }
                 Metinler.Add(İletiMetni(F));
                 F.DialogResult = Cevap;
             }
@@ -58,6 +66,17 @@ static class Ortam
         try { Eylem(); }
         finally { Zamanlayici.Stop(); Zamanlayici.Dispose(); }
         return Metinler;
+    }
+
+    /// <summary>Eylemin konsola bastığı son satır: Ofis yerine geçenleri gösterilince yazdıkları klasörün/dosyanın yolu.</summary>
+    public static string BasılanYol(Action Eylem)
+    {
+        TextWriter Önceki = Console.Out;
+        var Yazi = new StringWriter();
+        Console.SetOut(Yazi);
+        try { Eylem(); }
+        finally { Console.SetOut(Önceki); }
+        return Yazi.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Last();
     }
 
     static string İletiMetni(Form F)

@@ -11,16 +11,11 @@ public class HesapGrafik : YüzenPanel
     internal double[] Borç = new double[366];
     internal double[] Alacak = new double[366];
     private int Yil;
-    private Panel Çizim = new Panel();
+    private Panel Çizim;
 
     public HesapGrafik() : base(900, 380)
     {
-        Çizim.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-        Çizim.BackColor = Color.White;
-        Çizim.SetBounds(4, 22, 890, 344);
-        Çizim.Paint += Çizim_Paint;
-        Çizim.Resize += (s, e) => Çizim.Invalidate();
-        Controls.Add(Çizim);
+        Çizim = ÇizimAlaniEkle(Çizim_Paint);
     }
 
     public void Grafik_Tara(string AnaHesap, string AltHesap, Control Sahip)

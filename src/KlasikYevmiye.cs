@@ -57,6 +57,19 @@ public class YüzenPanel : UserControl
         Lbl_Resize.BringToFront();
     }
 
+    /// <summary>Başlığın altını dolduran, boyutla büyüyüp yeniden çizilen beyaz çizim alanı.</summary>
+    protected Panel ÇizimAlaniEkle(PaintEventHandler Çiz)
+    {
+        Panel P = new Panel();
+        P.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+        P.BackColor = Color.White;
+        P.SetBounds(4, 22, Width - 10, Height - 36);
+        P.Paint += Çiz;
+        P.Resize += (s, e) => P.Invalidate();
+        Controls.Add(P);
+        return P;
+    }
+
     private void Lbl_Başlik_MouseMove(object sender, MouseEventArgs e)
     {
         if (e.Button == MouseButtons.Left)

@@ -11,16 +11,11 @@ public class Uc_Benford : YüzenPanel
     // Sayilar[d]: ilk anlamlı rakamı d olan tutar adedi (d = 1..9).
     internal int[] Sayilar = new int[10];
     internal int Toplam;
-    private Panel Çizim = new Panel();
+    private Panel Çizim;
 
     public Uc_Benford() : base(520, 360)
     {
-        Çizim.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-        Çizim.BackColor = Color.White;
-        Çizim.SetBounds(4, 22, 510, 324);
-        Çizim.Paint += Çizim_Paint;
-        Çizim.Resize += (s, e) => Çizim.Invalidate();
-        Controls.Add(Çizim);
+        Çizim = ÇizimAlaniEkle(Çizim_Paint);
     }
 
     internal static double Beklenen(int d)

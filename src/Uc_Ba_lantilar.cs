@@ -317,7 +317,7 @@ public partial class Uc_Bağlantilar : UserControl
         else if (Tip == 1) Baslik += "(Borç Kayıtları: ";
         else if (Tip == 2) Baslik += "(Borç-Alacak Kayıtları: ";
 
-        Baslik += Genel.RakamYaz(YKayit.Length, false, false) + ")";
+        Baslik += Genel.RakamYaz(YKayit != null ? YKayit.Length : 0, false, false) + ")";
 
         Lbl_Yev_Başlik.Text = Baslik;
     }
@@ -451,7 +451,7 @@ public partial class Uc_Bağlantilar : UserControl
                 if ((Tip == 1) && (Ra[0] <= 0)) continue;
                 if ((Tip == 2) && (Ra[0] <= 0) && (Ra[2] <= 0)) continue;
 
-                for (int i = 0; i < Ra.Length; i++) Rakamlar[p, i] = Ra[i];
+                for (int i = 0; i < Ra.Length; i++) Rakamlar[p, i] += Ra[i];
             }
         }
 

@@ -414,6 +414,10 @@ public class EkranTests : IDisposable
         Assert.Equal(new[] { "14", "14", "19", "19" }, Enumerable.Range(0, Grid_Yev.RowCount - 1).Select(r => Hücre(Grid_Yev, 2, r)));
         Assert.Equal("4.000,00", Hücre(Grid_Yev, 11, Grid_Yev.RowCount - 1));
 
+        // Ana hesabın borç kaydı yok: liste boş, başlıkta 0.
+        Tıkla(Al<Label>(B, "Lbl_Yev_Borç"));
+        Assert.EndsWith("(Borç Kayıtları: 0)", B.Lbl_Yev_Başlik.Text);
+
         // Ana hesabın kendi kayıtları: yalnız 100 satırları (satır 1. sıradayken de).
         Tıkla(Al<Label>(B, "Lbl_Yev_Tüm"));
         Assert.Equal(3, Grid_Yev.RowCount);
@@ -429,6 +433,13 @@ public class EkranTests : IDisposable
         string[] Sayfa = File.ReadAllLines(Directory.GetFiles(Yol).Single());
         Assert.Equal(3, Sayfa.Length);
         Assert.Equal(new[] { "14", "19" }, Sayfa.Skip(1).Select(s => s.Split('\t')[2]));
+
+        // İki ana hesap: 770'in 100 (14, 19) ve 102 (6) ile bağlantıları toplanır.
+        var Cmb = Al<Ex_Combo>(B, "Ex_Combo");
+        Cmb.SelectedItem = Cmb.Items.Cast<string>().First(h => h.StartsWith("102 "));
+        Tıkla(Al<Label>(B, "Lbl_Bağ_Tüm"));
+        int r = Enumerable.Range(0, Grid.RowCount).Single(i => Hücre(Grid, 1, i).StartsWith("770 "));
+        Assert.Equal(new[] { "3,00", "7.000,00" }, new[] { Hücre(Grid, 2, r), Hücre(Grid, 3, r) });
     }
 
     [Fact]

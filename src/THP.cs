@@ -114,8 +114,10 @@ public class THP
       TekDüzenHesapPlaniniOku(Dosya);
     int Boyut = Hs.IndexOf(" ");
     String[] Sonuc = new String[6];
-      if (Boyut == 3)
+      if (Boyut != 1 && Boyut != 2)
         Sonuc = new String[10];
+      if (AnaGrup == null)
+        return Sonuc;
       for (int i = 0; i < AnaGrup.Length; i++)
         if (AnaGrup[i].Ad.Substring(0, 1) == Hs.Substring(0, 1))
         {

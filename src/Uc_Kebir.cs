@@ -187,6 +187,8 @@ public class Uc_Kebir : UserControl
 
         if (Veri != null)
             G.VerileriGöster(Veri);
+        else
+            G.Temizle();
 
         Altlar.BeklemeGörünümü(false);
     }
@@ -222,6 +224,11 @@ public class Uc_Kebir : UserControl
 
         string[] Bas = Basliklar.Split('\t');
         ClsExcel.xlSheet.Range["A1"].Resize[1, Bas.Length].Value = Bas;
+        if (Veri == null)
+        {
+            ClsExcel.SonDüzenlemeler();
+            return;
+        }
 
         int Üst = 1048570;
         int Sat = Veri.GetLength(0);

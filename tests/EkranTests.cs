@@ -326,6 +326,21 @@ public class EkranTests : IDisposable
         Assert.True(Ana.ResourceDosyalariAktar());
         Assert.Empty(Ortam.Yanıtla(() => Tıkla(K.BtnYardimKebir)));
         Assert.StartsWith("120", P.Controls.OfType<Uc_Tekdüzen>().Single().Lbl_Başlik.Text);
+
+        // Hesap planı dosyası yoksa: uyarı, çökme yok.
+        File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Atc\\Atc_Tools\\Yavru\\Thp\\Plan\\Thp.Tmg");
+        THP.AnaGrup = null;
+        Assert.EndsWith(" dosyası bulunamadı!", Ortam.Yanıtla(() => Tıkla(K.BtnYardimKebir)).Single());
+        Assert.True(Ana.ResourceDosyalariAktar());
+
+        // Aynı yılın yalnız Ocak defteri okununca 120.02'nin kaydı yok: ızgara boşalır, Excel'e yalnız başlık.
+        EDefter_Resetle();
+        EDefter_Oku(Directory.GetFiles(Path.Combine(Klasör, "a"), "*-201801-Y-*.xml", SearchOption.AllDirectories).Single());
+        K.CmbAltHs.SelectedItem = K.CmbAltHs.Items.Cast<string>().First(a => a.StartsWith("120.02 "));
+        Assert.Equal(0, Grid.RowCount);
+        Al<RadioButton>(K, "RB_1").Checked = true;
+        Tıkla(K.BtnExcel);
+        Assert.StartsWith("Yev. Tarihi\tYev. No", ClsExcel.xlSheet.Metin().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Single());
     }
 
     [Fact]

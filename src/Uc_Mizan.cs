@@ -66,8 +66,8 @@ public partial class Uc_Mizan : UserControl
       // The sub-balance panel shows only while sub-accounts are on and RB_2 is chosen; RB_2's
       // change event also lands here.
       Pnl_Yavru.Visible = RB_2.Visible && RB_2.Checked;
-      // Rebuild only after a trial balance has been computed; before that LstRakam is null and the
-      // loops would fail.
+      // Rebuild only after a trial balance has been computed for the current range; before that
+      // (and after a range or year change) LstRakam is null and the loops would fail.
       if (this.LstRakam != null)
          MizanÇikart();
    }
@@ -455,5 +455,6 @@ public partial class Uc_Mizan : UserControl
       Grid_Ay.Temizle();
       Grid_Mv.Temizle();
       Lbl_Excel.Enabled = false;
+      LstRakam = null;
    }
 }

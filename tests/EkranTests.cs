@@ -388,6 +388,7 @@ public class EkranTests : IDisposable
         // İkinci maddeden sona: ilk madde dışarıda kalır.
         M.Cmb_Mizan_1.SelectedIndex = 1;
         Chk_Alt.Checked = false;
+        Assert.Equal(0, Grid.RowCount);  // eski aralığın rakamları yeni başlıkla gösterilmez
         Tıkla(Al<Label>(M, "Lbl_Komut"));
         double İkinci = Satirlar.Where(x => x.Y.YevNo >= Senelik.Yevmiyeler[1].YevNo && x.D.Tip == "D").Sum(x => x.D.Tutar);
         Assert.Equal(Tl(İkinci), Hücre(Grid, 2, Grid.RowCount - 1));

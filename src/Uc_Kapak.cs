@@ -52,9 +52,16 @@ public partial class Uc_Kapak : UserControl
         if (l.Count > 0)
         {
             // Setting SelectedIndex raises SelectedIndexChanged, which fills every label for the
-            // first book. With no books, the labels and group caption keep their previous values.
+            // first book. With no books, the labels are emptied and the caption shows 0.
             LstDefterListe.SelectedIndex = 0;
             GrpDefterListe.Text = "Defterler (" + l.Count + ")";
+        }
+        else
+        {
+            GrpDefterListe.Text = "Defterler (0)";
+            LblTekilNo.Text = LblDönem.Text = LblOluşturan.Text = LblOTarihi.Text = LblKaynak.Text = LblAçiklama.Text = LblVkn.Text = "";
+            LblHDönemi.Text = LblNace.Text = LblTelefon.Text = LblFaks.Text = LblPosta.Text = LblWeb.Text = LblAdres.Text = LblUnvan.Text = "";
+            LblSMMM.Text = LblSozleşme.Text = LblTelefon_2.Text = LblFaks_2.Text = LblPosta_2.Text = "";
         }
 
 

@@ -478,6 +478,13 @@ public class EkranTests : IDisposable
         Assert.Contains(Senelik.Adres[Mk.Adres].Şehir, K.LblAdres.Text);
         Assert.Equal(Mk.EMail.Adres, K.LblPosta.Text);
         Assert.StartsWith(Mk.Nace.Replace(".", "").PadRight(6, '0').Substring(0, 6) + " ", K.LblNace.Text);
+
+        // Defteri olmayan bir yıla geçilince önceki yılın bilgileri kalmaz.
+        Senelik.DefterBilgi = new DefterBilgi_[0];
+        Ana.Bilgi.Yil = 2019;
+        K.Göster();
+        Assert.Equal("Defterler (0)", K.GrpDefterListe.Text);
+        Assert.Equal(new[] { "", "" }, new[] { K.LblTekilNo.Text, K.LblUnvan.Text });
     }
 
     [Fact]

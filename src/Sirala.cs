@@ -79,7 +79,7 @@ using System.Windows.Forms;
         while ( dizi[sağ, Konum] < pivot) sağ--;
         if (sol < sağ)
         {
-          if (dizi[sol, Konum] == dizi[sağ, Konum]) return sağ;
+          if (dizi[sol, Konum] == dizi[sağ, Konum]) { sol++; continue; }
           YerDeğiştir(dizi, sol, sağ);
         }
         else

@@ -66,4 +66,13 @@ public class GenelTests
         Genel.KlasörüSil(A);
         Genel.KlasörüSil(B);
     }
+
+    [Fact]
+    public void Sirala_Hızlı_AynıDeğerlerleBüyüktenKüçüğe()
+    {
+        double[,] D = { { 5, 0 }, { 1, 1 }, { 5, 2 }, { 3, 3 }, { 1, 4 } };
+        Sirala.SirayaSok(ref D, 0, "Hızlı");
+        Assert.Equal(new double[] { 5, 5, 3, 1, 1 }, new[] { D[0, 0], D[1, 0], D[2, 0], D[3, 0], D[4, 0] });
+        Assert.Equal(3, D[2, 1]);
+    }
 }

@@ -353,8 +353,11 @@ public class Uc_Pivot : UserControl
 		var Liste = (ListBox)PMenü.Tag;
 		int Aktif = Liste.SelectedIndex;
 		object Üstteki = Liste.Items[Aktif];
-		Liste.Items[Aktif] = Liste.Items[Hedef];
-		Liste.Items[Hedef] = Üstteki;
+		bool İşaretli = (Liste as CheckedListBox)?.GetItemChecked(Aktif) == true;
+		Liste.Items.RemoveAt(Aktif);
+		Liste.Items.Insert(Hedef, Üstteki);
+		if (İşaretli)
+			((CheckedListBox)Liste).SetItemChecked(Hedef, true);
 		Liste.SelectedIndex = Hedef;
 	}
 

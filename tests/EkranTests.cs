@@ -484,6 +484,15 @@ public class EkranTests : IDisposable
         Assert.Equal("\tBorç\tBorç Toplamı\tAlacak Toplamı", Sayfa[0]);
         Assert.Equal(Satir.Length + 2, Sayfa.Length);
         Assert.Equal(string.Join("\t", "Toplam...", Satirlar.Count(x => x.D.Tip == "D"), Tl(Toplam), Tl(Toplam)), Sayfa.Last());
+
+        // Sağ tık menüsü: "En Sona" seçili öğeyi sona taşır, işareti onunla gider; ötekilerin sırası kalır.
+        Pv.PMenü.Tag = Sütun;
+        Sütun.SelectedIndex = 0;
+        var Önce = Sütun.Items.Cast<string>().ToList();
+        var İşaretli = Sütun.CheckedItems.Cast<string>().ToList();
+        Tıkla(Al<ToolStripMenuItem>(Pv, "MnEnSona"));
+        Assert.Equal(Önce.Skip(1).Append(Önce[0]), Sütun.Items.Cast<string>());
+        Assert.Equal(İşaretli.OrderBy(a => a), Sütun.CheckedItems.Cast<string>().OrderBy(a => a));
     }
 
     [Fact]

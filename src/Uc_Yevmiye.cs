@@ -712,8 +712,8 @@ public partial class Uc_Yevmiye : UserControl
         {
             // Rezerve serves as a scratch sort key. It is cleared afterwards, so it never carries
             // a stale key into the next sort.
-            if (TersYön) Array.Sort(Kayit, (y, x) => x.Rezerve.CompareTo(y.Rezerve)); // x, y yer değiştirildi (ters için)
-            else Array.Sort(Kayit, (x, y) => x.Rezerve.CompareTo(y.Rezerve));
+            if (TersYön) Array.Sort(Kayit, (y, x) => (x.Rezerve ?? "").CompareTo(y.Rezerve ?? "")); // x, y yer değiştirildi (ters için)
+            else Array.Sort(Kayit, (x, y) => (x.Rezerve ?? "").CompareTo(y.Rezerve ?? ""));
         }
 
         for (int i = 0; i < Kayit.Length; i++) Kayit[i].Rezerve = ""; // Rezerve alan temizleniyor
@@ -1326,7 +1326,7 @@ public partial class Uc_Yevmiye : UserControl
 
                 if (Veri != "")
                 {
-                    int i2 = Tree_ÖF.Nodes.IndexOfKey(Veri);
+                    int i2 = Tree_ÖF.Nodes.IndexOfKey(Veri?.Trim());
 
                     // A record is kept only if its value has a node and that node is checked.
                     // Records with an empty value, such as an amount on the other side, are always
@@ -1669,7 +1669,7 @@ public partial class Uc_Yevmiye : UserControl
                 // Metinler ...
                 default:
 
-                    S = Veri.Trim().ToLower();
+                    S = (Veri ?? "").Trim().ToLower();
 
                     if (Gs != "")
                     {

@@ -147,6 +147,12 @@ public class EkranTests : IDisposable
         Y.Cmb_Sira2.SelectedIndex = 1;
         Tıkla(Y.Btn_Sirala_1);
         Assert.Equal(Tl(Satirlar.Where(x => x.D.Tip == "D").Max(x => x.D.Tutar)), Hücre(Grid, 11, 0));
+        // Muavin hesabı olmayan satırın boş alt hesap kodu küçükten büyüğe sıralamada başa gelir.
+        Senelik.Yevmiyeler.Last().Detay[0].AltHesap = 0;
+        Y.Cmb_Sira1.Text = "Muavin Hesap Kodu";
+        Y.Cmb_Sira2.SelectedIndex = 0;
+        Tıkla(Y.Btn_Sirala_1);
+        Assert.Equal("", Hücre(Grid, 8, 0));
         Y.Cmb_Sira1.Text = "Kayıt No";
         Y.Cmb_Sira2.SelectedIndex = 0;
         Tıkla(Y.Btn_Sirala_1);
@@ -246,6 +252,28 @@ public class EkranTests : IDisposable
             Assert.Equal(Yön == "İlk" ? Sıralı.Skip(Borçlar.Count - 2) : Sıralı.Take(2), Kalan);
             Y.Filtre(false);
         }
+
+        // Alt hesabı olmayan satır metin filtresinde boş sayılır; değer listesinde kırpılan
+        // boşluklu açıklama, işaretliyse kaydını bırakır.
+        var Son = Senelik.Yevmiyeler.Last().Detay;
+        Son[0].AltHesap = 0;
+        Son[1].Açiklama = " " + Son[1].Açiklama + " ";
+        Y.Filtre(false);
+        Tıkla((Label)Y.Controls.Find("LFiltre_8", false).Single());
+        Y.Cmb_ÖF1.Text = "ile başlar"; Y.Txt_ÖF1.Text = "1";
+        Y.Cmb_ÖF2.SelectedIndex = 0; Y.Txt_ÖF2.Text = "";
+        Y.RB_ÖF1.Checked = true;
+        Tıkla(Y.Btn_ÖF7);
+        Assert.Equal(Satirlar.Count(x => x.D.AltHesap > 0 && Hs(x.D.AltHesap).StartsWith("1")), Y.Kayit.Length);
+        Y.Filtre(false);
+        Y.Filtre(false);
+        Tıkla((Label)Y.Controls.Find("LFiltre_4", false).Single());
+        string Açıklama = Son[1].Açiklama.Trim();
+        Çağır(Y, "Tree_ÖF_NodeMouseClick", T, new TreeNodeMouseClickEventArgs(T.Nodes[0], MouseButtons.Left, 1, 0, 0));
+        Çağır(Y, "Tree_ÖF_NodeMouseClick", T, new TreeNodeMouseClickEventArgs(T.Nodes[T.Nodes.IndexOfKey(Açıklama)], MouseButtons.Left, 1, 0, 0));
+        Tıkla(Y.Btn_ÖF5);
+        Assert.Equal(Satirlar.Count(x => x.D.Açiklama.Trim() == Açıklama), Y.Kayit.Length);
+        Assert.Contains(Y.Kayit, k => k.YNo == Senelik.Yevmiyeler.Length - 1 && k.DetayNo == 1);
     }
 
     [Fact]

@@ -384,16 +384,18 @@ public class Uc_Pivot : UserControl
 		{
 			var R = new Rectangle(x - 4, y - 2, Goster.Width, 18);
 			Color Zemin = i % 2 == 0 ? Color.White : Color.LightCyan;
-			var F = new SolidBrush(Zemin);
-			Gr.FillRectangle(F, R);
-			Gr.DrawRectangle(new Pen(Brushes.Gray, 1f), R);
+			using (var F = new SolidBrush(Zemin))
+				Gr.FillRectangle(F, R);
+			Gr.DrawRectangle(Pens.Gray, R);
 			Gr.DrawString(Satirlar[i], Fnt, Brushes.DarkBlue, x, y);
 			y += 18;
 			if (y > Pnl_Satir.Height)
 				break;
 		}
 
-		Pnl_Satir.BackgroundImage = Goster;
+		Gr.Dispose();
+		using (Pnl_Satir.BackgroundImage)
+			Pnl_Satir.BackgroundImage = Goster;
 		Lbl_Toplam.Top = y;
 		Lbl_Toplam.Left = Lbl_Sütun.Left - 5;
 	}
@@ -481,7 +483,7 @@ public class Uc_Pivot : UserControl
 			for (int i = 0, loopTo = Lst_Sütun.Items.Count - 1; i <= loopTo; i++)
 			{
 				var R = new Rectangle(i * En, 0, En, 18);
-				Gr.DrawRectangle(new Pen(Brushes.Gray, 1f), R);
+				Gr.DrawRectangle(Pens.Gray, R);
 				string Yaz = Lst_Sütun.Items[i].ToString();
 				R = new Rectangle(R.X, R.Y + 4, R.Width, 13);
 				float Boy = Gr.MeasureString(Yaz, Fnt).Width;
@@ -490,7 +492,9 @@ public class Uc_Pivot : UserControl
 				Gr.DrawString(Yaz, Fnt, Brushes.DarkBlue, R);
 			}
 
-			Pnl_St.BackgroundImage = Goster;
+			Gr.Dispose();
+			using (Pnl_St.BackgroundImage)
+				Pnl_St.BackgroundImage = Goster;
 		}
 	}
 

@@ -51,7 +51,7 @@ class Ex_Combo : ComboBox {
   protected override void OnMouseMove(MouseEventArgs e) {
     string Bilgi = "";
     for (int i = 0; i < _SListe.Count; i++) {
-      if (e.X > Konum[i] && e.X < Konum[i] + 12 && e.Y > 4 && e.Y < 16) {
+      if (Konum[i] > 0 && e.X > Konum[i] && e.X < Konum[i] + 12 && e.Y > 4 && e.Y < 16) {
         Bilgi = "Çıkart"; // Liste'den çıkar
         SeçimYer = i;
       }
@@ -91,14 +91,14 @@ class Ex_Combo : ComboBox {
         string Metin = _SListe[i];
         int MetGen = (int)e.Graphics.MeasureString(Metin.Trim(), e.Font).Width;
         Rectangle MetBöl = new Rectangle(Yer.X, 0, MetGen + 18, this.Height);
-        GraphicsPath Yuvarlak = KöşeleriYuvarlat(MetBöl, 9); // Yuvarlak kenarlı dikdörtgen
-        e.Graphics.FillPath(Brushes.LightBlue, Yuvarlak);
+        using (GraphicsPath Yuvarlak = KöşeleriYuvarlat(MetBöl, 9)) // Yuvarlak kenarlı dikdörtgen
+          e.Graphics.FillPath(Brushes.LightBlue, Yuvarlak);
         // The icon X sits 4 pixels after the text; for example, a tag at X=0 with text 40 wide
         // puts the icon at 44, and the next tag starts at 60.
         Konum[i] = Yer.X + MetGen + 4;
         MetBöl = new Rectangle(Konum[i], 5, 12, 12);
-        e.Graphics.DrawImage(KapatImage(), MetBöl);
-        e.Graphics.DrawString(Metin, e.Font, new SolidBrush(e.ForeColor), Yer.X + 2, Yer.Y + 2);
+        using (Image Kapat = KapatImage()) e.Graphics.DrawImage(Kapat, MetBöl);
+        using (SolidBrush Fırça = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(Metin, e.Font, Fırça, Yer.X + 2, Yer.Y + 2);
         Yer.X += MetGen + 20;
       }
     }
@@ -108,8 +108,8 @@ class Ex_Combo : ComboBox {
       Point Yer = e.Bounds.Location;
       Yer.Offset(2, 2);
       string Text = this.GetItemText(this.Items[e.Index]);
-      e.Graphics.DrawString(Text, e.Font, new SolidBrush(e.ForeColor), Yer.X, Yer.Y);
-      if (e.State == DrawItemState.Selected) e.DrawFocusRectangle();
+      using (SolidBrush Fırça = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(Text, e.Font, Fırça, Yer.X, Yer.Y);
+      if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) e.DrawFocusRectangle();
     }
     #endregion
     base.OnDrawItem(e);

@@ -163,6 +163,8 @@ public class FrmVeriTests
         int Madde = e_Defter.Senelik.Yevmiyeler.Length;
         double Toplam = e_Defter.Senelik.Yevmiyeler.Sum(Y => Y.Detay.Sum(D => D.Tutar));
         string Unvan = Ana.Bilgi.Unvan;
+        Proje.AktifDosya = Path.Combine(Ortam.Klasör, "Yok", "Proje.Dnt");      // klasörü yok: kaydedilemez
+        Assert.StartsWith("Proje kaydedilemedi!", Ortam.Yanıtla(() => Tıkla(V, "Lbl_Kaydet_Click")).Single());
         string Dosya = Kaydet(V);
         Assert.False(Al<Label>(V, "Lbl_Kaydet").Enabled);
         Assert.Equal("ü", Al<Label>(V, "Lbl_Var1").Text);

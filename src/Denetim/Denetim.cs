@@ -18,6 +18,7 @@ namespace Denetim
         static int GZaman = 0;
         static internal BackgroundWorker BgWork = new BackgroundWorker();
         static e_Defter.Yillik_[] Yev_Kayit;
+        static Exception ArkaHata;      // Son arka plan işinin hatası (yoksa null)
 
         public static void NesneleriTanit(ToolStripStatusLabel A_Mesaj, ToolStripStatusLabel A_Zaman, ToolStripProgressBar A_Süreç)
         {
@@ -25,6 +26,7 @@ namespace Denetim
             Alt_Mesaj = A_Mesaj;
             Alt_Zaman = A_Zaman;
             BgWork.DoWork += BgWork_DoWork;
+            BgWork.RunWorkerCompleted += (s, e) => ArkaHata = e.Error;
         }
         public static void BeklemeGörünümü(bool Göster, string Mesaj = "")
         {
@@ -49,7 +51,7 @@ namespace Denetim
             }
             Application.DoEvents();
         }
-        public static void DenetimDosyasiniKaydet_ArkaPlan()
+        public static bool DenetimDosyasiniKaydet_ArkaPlan()
         {
             BeklemeGörünümü(true, "Proje Kaydediliyor...");
             string Gönderilecek = "";
@@ -60,7 +62,9 @@ namespace Denetim
                 ZamanGöster();
             }
             BeklemeGörünümü(false);
+            if (ArkaHata != null) { Genel.Uyar("Proje kaydedilemedi!\n\n" + ArkaHata.Message, "Hata"); return false; }
             Genel.Uyar("Proje kaydedildi.","Bilgi");
+            return true;
         }
         public static void DenetimDatalariniOku()
         {

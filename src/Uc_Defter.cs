@@ -23,6 +23,7 @@ public class Uc_Defter : UserControl
 
     string GeçiciKlasör;
     string ArkaGörev;
+    Exception ArkaHata;     // Son arka plan işinin hatası (yoksa null)
     DateTime Zaman;
 
     internal ToolTip TBilgi;
@@ -106,6 +107,7 @@ public class Uc_Defter : UserControl
     void LstDefter_DragDrop(object sender, DragEventArgs e)
     {
         Cursor = Cursors.WaitCursor;
+        BeklemeGörünümü(true);
         var FileList = (string[])e.Data.GetData(DataFormats.FileDrop, false);
         foreach (var FilePath in FileList)
         {
@@ -118,8 +120,9 @@ public class Uc_Defter : UserControl
                 if (FilePath.ToLower().EndsWith(".zip"))
                     ZipliDosyaEkle(FilePath, false);
             }
-            else if (new FileInfo(FilePath).Directory.Exists) KlasörEkle(FilePath);
+            else if (new FileInfo(FilePath).Directory.Exists) KlasörEkle(FilePath, false);
         }
+        BeklemeGörünümü(false);
         AğaçBilgi();
     }
 
@@ -268,8 +271,12 @@ public class Uc_Defter : UserControl
             while (BgWork.IsBusy) ZamanGöster();    // Bitenden sonra dosyayı ekle
             
             // Runs only after the loop above, once the archive has been unpacked into
-            // GeçiciKlasör; the folder's contents are added without messages.
-            KlasörEkle(GeçiciKlasör, false);
+            // GeçiciKlasör; the folder's contents are added without messages. A zip inside it
+            // unpacks into a folder of its own, so each folder is deleted once it is added.
+            string Klasör = GeçiciKlasör;
+            if (ArkaHata == null) KlasörEkle(Klasör, false);
+            else Genel.Uyar("Paket açılamadı!\n" + Path.GetFileName(Dosya) + "\n\n" + ArkaHata.Message, "Hata", "");
+            Genel.KlasörüSil(Klasör);
         }
     }
 
@@ -642,7 +649,8 @@ public class Uc_Defter : UserControl
         while (BgWork.IsBusy) ZamanGöster();
 
         BeklemeGörünümü(false);
-        Genel.Uyar("Paketleme tamamlandı.", "Bilgi", "");
+        if (ArkaHata == null) Genel.Uyar("Paketleme tamamlandı.", "Bilgi", "");
+        else Genel.Uyar("Paketleme yapılamadı!\n\n" + ArkaHata.Message, "Hata", "");
     }
 
     void Lbl_Aktar_Click(object sender, EventArgs e)
@@ -660,6 +668,7 @@ public class Uc_Defter : UserControl
         TxtOku.Clear();
         // Commands stay disabled until reading ends, so no second worker run can start meanwhile.
         GrpKomut.Enabled = false; // Hata olabiliyor
+        ArkaHata = null;
         Ek.SüreçBaşlat(Süreç, LstDefter.Items.Count);
         for (int i = 0; i < LstDefter.Items.Count; i++)
         {
@@ -675,6 +684,7 @@ public class Uc_Defter : UserControl
                 TxtOku.AppendText("Okunmaya başlandı...\r\n");
                 TxtOku.AppendText(Deta.Ad + "\r\n");
                 DefterOku(Deta.TamAd);
+                if (ArkaHata != null) { Genel.Uyar("Defter okunamadı!\n" + Deta.Ad + "\n\n" + ArkaHata.Message, "Hata", ""); break; }
                 TxtOku.AppendText("Okunması bitti.\r\n");
             }
         }
@@ -683,6 +693,8 @@ public class Uc_Defter : UserControl
         Pnl_Oku.Visible = false;
         BeklemeGörünümü(false);
         GrpKomut.Enabled = true;
+        // A file that could not be read stops the reading; the list stays for the user to mend.
+        if (ArkaHata != null) return;
         // After reading, the list and AraKlasör are cleared before Okundu is raised.
         BtnTemizle.PerformClick();
         Okundu?.Invoke(this, null);
@@ -1131,6 +1143,7 @@ public class Uc_Defter : UserControl
         // BgWork
         // 
         BgWork.DoWork += new DoWorkEventHandler(BgWork_DoWork);
+        BgWork.RunWorkerCompleted += (s, e) => ArkaHata = e.Error;
         // 
         // GrpDefterler
         // 

@@ -68,6 +68,13 @@ public class EDefterTests
 
             Ortam.Yanıtla(() => Çağır(U, "BtnTest_Click", null, EventArgs.Empty));
             Assert.Equal(14, U.LstDefter.Items.Count);
+            // Okunamayan bir yevmiye okumayı durdurur: uyarı, Okundu yok, liste kalır.
+            string Yarım = Directory.GetFiles(Ana.AraKlasör, "*-Y-*.xml")[0], Tam = File.ReadAllText(Yarım);
+            File.WriteAllText(Yarım, Tam.Substring(0, Tam.Length / 2));
+            Assert.StartsWith("Defter okunamadı!", Ortam.Yanıtla(() => Çağır(U, "Lbl_Aktar_Click", null, EventArgs.Empty)).Single());
+            Assert.False(Okundu);
+            Assert.Equal(14, U.LstDefter.Items.Count);
+            File.WriteAllText(Yarım, Tam);
             var Ağaç = (TreeView)typeof(Uc_Defter).GetField("Ağaç", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(U);
             Assert.Equal(Color.Green, Ağaç.Nodes[0].ForeColor);      // Ocak: defterler ve beratlar tam
             Assert.Equal(Color.Red, Ağaç.Nodes[1].ForeColor);        // Şubat: yalnız yevmiye
@@ -99,8 +106,17 @@ public class EDefterTests
         using (Form F = new Form())
         {
             Uc_Defter U = EkranıKur(F);
+            bool Açık = false;          // arka plan işi sürerken ekran kullanılabilir miydi
+            U.BgWork.DoWork += (s, e) => Açık |= U.Enabled;
             var Veri = new DataObject(DataFormats.FileDrop, new[] { Klasör, Paket, Demo[13] });
             Assert.Empty(Ortam.Yanıtla(() => Çağır(U, "LstDefter_DragDrop", null, new DragEventArgs(Veri, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy))));
+            Assert.Equal(14, U.LstDefter.Items.Count);
+            Assert.False(Açık);
+            Assert.True(U.Enabled);
+            string Bozuk = Path.Combine(Kaynak, "bozuk.zip");
+            File.WriteAllText(Bozuk, "zip değil");
+            Veri = new DataObject(DataFormats.FileDrop, new[] { Bozuk });
+            Assert.StartsWith("Paket açılamadı!", Ortam.Yanıtla(() => Çağır(U, "LstDefter_DragDrop", null, new DragEventArgs(Veri, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy))).Single());
             Assert.Equal(14, U.LstDefter.Items.Count);
             Assert.Equal(Demo.Select(Path.GetFileName).OrderBy(d => d), Adlar());
 
@@ -116,6 +132,7 @@ public class EDefterTests
             try { Assert.StartsWith("Program bulunamadı!", Tıkla(U, "BtnTetkik_Click").Single()); }
             finally { Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Ayar); }
 
+            Assert.StartsWith("Paketleme yapılamadı!", Ortam.Yanıtla(() => Çağır(U, "DefterleriPaketle", Path.Combine(Kaynak, "yok", "p.zip"))).Single());
             string Çıktı = Path.Combine(Kaynak, "Paket.zip");
             Assert.Equal("Paketleme tamamlandı.", Ortam.Yanıtla(Dosya: Çıktı, Eylem: () => Çağır(U, "Lbl_Zipla_Click", null, EventArgs.Empty)).Single());
             using (ZipArchive Z = ZipFile.OpenRead(Çıktı))

@@ -167,6 +167,7 @@ public class FrmVeriTests
         Assert.StartsWith("Proje kaydedilemedi!", Ortam.Yanıtla(() => Tıkla(V, "Lbl_Kaydet_Click")).Single());
         string Dosya = Kaydet(V);
         Assert.False(Al<Label>(V, "Lbl_Kaydet").Enabled);
+        Assert.StartsWith("Dosya kaydedilemedi!", Ortam.Yanıtla(() => Tıkla(V, "Lbl_Csv_Click"), Dosya: Path.Combine(Ortam.Klasör, "Yok", "y.csv")).Single());
         Assert.Equal("ü", Al<Label>(V, "Lbl_Var1").Text);
         Kapat(V);
 

@@ -121,6 +121,7 @@ namespace Denetim
                     ZamanGöster();
                 }
                 BeklemeGörünümü(false);
+                if (ArkaHata != null) Genel.Uyar("Dosya kaydedilemedi!\n\n" + ArkaHata.Message, "Hata");
             }
         }
         private static void BgWork_DoWork(object sender, DoWorkEventArgs e)

@@ -712,11 +712,11 @@ public partial class FrmVeri : Form
     /// </summary>
     private void Lbl_Kaydet_Click(object sender, EventArgs e)
     {
-        // Background saving, the Save button and the data flag are updated only when the project
-        // save succeeds.
+        // The Save button and the data flag are updated only when the project and its background
+        // save succeed.
         if (Ana.Proje_Kaydet(Proje.AktifDosya, true))
         {
-            Altlar.DenetimDosyasiniKaydet_ArkaPlan();
+            if (!Altlar.DenetimDosyasiniKaydet_ArkaPlan()) return;
             Lbl_Kaydet.Enabled = false;
             Veri_SonuçGöster(Lbl_Var1, true);
             MnYevmiye.PerformClick();

@@ -165,6 +165,7 @@ public class FrmVeriTests
         string Unvan = Ana.Bilgi.Unvan;
         Proje.AktifDosya = Path.Combine(Ortam.Klasör, "Yok", "Proje.Dnt");      // klasörü yok: kaydedilemez
         Assert.StartsWith("Proje kaydedilemedi!", Ortam.Yanıtla(() => Tıkla(V, "Lbl_Kaydet_Click")).Single());
+        Assert.True(Al<Label>(V, "Lbl_Kaydet").Enabled);
         string Dosya = Kaydet(V);
         Assert.False(Al<Label>(V, "Lbl_Kaydet").Enabled);
         Assert.StartsWith("Dosya kaydedilemedi!", Ortam.Yanıtla(() => Tıkla(V, "Lbl_Csv_Click"), Dosya: Path.Combine(Ortam.Klasör, "Yok", "y.csv")).Single());

@@ -101,6 +101,19 @@ public class GridTests
     }
 
     [Fact]
+    public void KdvBeyani_HerSatirKendiSatirinda()
+    {
+        Ortam.Hazirla();
+        var G = new Ex_Grid();
+        GridTasarla.Kdv_Beyan(G);
+        string[] Açıklama = Sütun(G, 0).Where(s => s != "").ToArray();
+        Assert.Equal(60, Açıklama.Length);
+        foreach (string A in new[] { "Tevkifat Uygulanmayan İşlemler", "Kısmi Tevkifat Uygulanan İşlemler", "Yurt İçi Alımlara İlişkin KDV",
+                                     "%18 lik Alışlara İlişkin KDV", "Tecil Edilebilir KDV", "Sonuç Tecil Edilecek KDV", "İade Edilmesi Gereken KDV" })
+            Assert.Contains(A, Açıklama);
+    }
+
+    [Fact]
     public void Mizan_BasliklariylaExceleAktarilir()
     {
         Ortam.Hazirla();

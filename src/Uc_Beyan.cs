@@ -248,14 +248,14 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
                     if (Chk_Önce.Checked) {
                         ebyn_bilanco._Beyanname Byn_Onceki = ebyn_bilanco.BeyanBilgileriniOku(false);
                         if (Byn_Onceki.BlRakam != null) {
-                            if (Beyan[BeyanYil - 2014 - 1].Bl_Rakam == null) Beyan[BeyanYil - 2014 - 1].Bl_Rakam = new double[BlHs.Length, 2];
+                            if (BeyanYil > 2014 && Beyan[BeyanYil - 2014 - 1].Bl_Rakam == null) Beyan[BeyanYil - 2014 - 1].Bl_Rakam = new double[BlHs.Length, 2];
                             for (int i = 0; i < Byn_Onceki.BlRakam.Length; i++) {
                                 Byf.Bl_Rakam[i, 1] = Byn_Onceki.BlRakam[i];
-                                Beyan[BeyanYil - 2014 - 1].Bl_Rakam[i, 0] = Byn_Onceki.BlRakam[i];
+                                if (BeyanYil > 2014) Beyan[BeyanYil - 2014 - 1].Bl_Rakam[i, 0] = Byn_Onceki.BlRakam[i];
                             }
                         }
-                        if (Beyan[BeyanYil - 2014 - 1].Gt_Rakam == null) Beyan[BeyanYil - 2014 - 1].Gt_Rakam = new double[GtHs.Length, 4];
-                        if (Byn_Onceki.GtRakam != null) {
+                        if (BeyanYil > 2014 && Beyan[BeyanYil - 2014 - 1].Gt_Rakam == null) Beyan[BeyanYil - 2014 - 1].Gt_Rakam = new double[GtHs.Length, 4];
+                        if (BeyanYil > 2014 && Byn_Onceki.GtRakam != null) {
                             for (int i = 0; i < Byn_Onceki.GtRakam.Length; i++) Beyan[BeyanYil - 2014 - 1].Gt_Rakam[i, 0] = Byn_Onceki.GtRakam[i];
                         }
                     }
@@ -290,25 +290,25 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
             if (Ana.Bilgi.VergiNo == Byn.Mükellef.VKN) {
                 Ana._Beyan Byf = Beyan[BeyanYil - 2014];
                 if (Byf.Bl_Rakam == null) Byf.Bl_Rakam = new double[BlHs.Length, 2];
-                if (Chk_Önce.Checked && Beyan[BeyanYil - 2014 - 1].Bl_Rakam == null) Beyan[BeyanYil - 2014 - 1].Bl_Rakam = new double[BlHs.Length, 2];
+                if (Chk_Önce.Checked && BeyanYil > 2014 && Beyan[BeyanYil - 2014 - 1].Bl_Rakam == null) Beyan[BeyanYil - 2014 - 1].Bl_Rakam = new double[BlHs.Length, 2];
                 if (Byn.BlRakam != null) {
                     for (int i = 0; i < Byn.BlRakam.GetLength(0); i++) {
                         Byf.Bl_Rakam[i, 0] = Byn.BlRakam[i, 0];
 
                         if (Chk_Önce.Checked) {
                             Byf.Bl_Rakam[i, 1] = Byn.BlRakam[i, 1];
-                            Beyan[BeyanYil - 2014 - 1].Bl_Rakam[i, 0] = Byn.BlRakam[i, 1];
+                            if (BeyanYil > 2014) Beyan[BeyanYil - 2014 - 1].Bl_Rakam[i, 0] = Byn.BlRakam[i, 1];
                         }
                     }
                 }
                 if (Byn.GtRakam != null) {
                     if (Byf.Gt_Rakam == null) Byf.Gt_Rakam = new double[GtHs.Length, 4];
-                    if (Chk_Önce.Checked) {
+                    if (Chk_Önce.Checked && BeyanYil > 2014) {
                         if (Beyan[BeyanYil - 2014 - 1].Gt_Rakam == null) Beyan[BeyanYil - 2014 - 1].Gt_Rakam = new double[GtHs.Length, 4];
                     }
                     for (int i = 0; i < Byn.GtRakam.GetLength(0); i++) {
                         Byf.Gt_Rakam[i, 0] = Byn.GtRakam[i, 0];
-                        if (Chk_Önce.Checked) {
+                        if (Chk_Önce.Checked && BeyanYil > 2014) {
                             Beyan[BeyanYil - 2014 - 1].Gt_Rakam[i, 0] = Byn.GtRakam[i, 1];
                         }
                     }

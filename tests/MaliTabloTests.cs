@@ -277,15 +277,20 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(11000, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
         Assert.Equal(0, Al<Mt_Bilanço>(U, "Bl").RakamÖğren("PASİF", 0), 2);
 
+        // İlk desteklenen yılın (2014) beyanı: önceki yılı olmadığından o kısım atlanır.
+        Clipboard.SetText(PdfMetni().Replace("Yılı 2018", "Yılı 2014"));
+        Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
+        Assert.Equal(11000, Ana.Data.Beyan[0].Bl_Rakam[0, 0]);
+
         Ana.Bilgi.VergiNo = "9999999999";
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
     }
 
-    static string XmlYaz(string KodVer, string VergiNo, string Ozel)
+    static string XmlYaz(string KodVer, string VergiNo, string Ozel, string Yil = "2018")
     {
         string Yol = Path.Combine(Ortam.Klasör, Guid.NewGuid().ToString("N") + ".xml");
         string X = "<?xml version=\"1.0\" encoding=\"ISO-8859-9\"?>\n<beyanname kodVer=\"" + KodVer + "\"><genel>"
-                 + "<idari><donem><tip>yillik</tip><yil>2018</yil></donem></idari>"
+                 + "<idari><donem><tip>yillik</tip><yil>" + Yil + "</yil></donem></idari>"
                  + "<mukellef>" + VergiNo + "</mukellef></genel><ozel>" + Ozel + "</ozel></beyanname>";
         File.WriteAllBytes(Yol, Encoding.GetEncoding("ISO-8859-9").GetBytes(X));
         return Yol;
@@ -312,6 +317,8 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(5000, Ana.Data.Beyan[4].Gt_Rakam[0, 0]);
         Assert.Equal(4000.5, Ana.Data.Beyan[3].Gt_Rakam[0, 0]);
         Assert.Contains(M, m => m.StartsWith("Bilanço toplamları eşit değil!") && m.Contains("Fark: 100,00"));
+        Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", Şirket, Ekler, "2014"), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden")));   // önceki yılı yok
+        Assert.Equal(800, Ana.Data.Beyan[0].Bl_Rakam[0, 1]);
 
         Assert.Contains("Bu beyanname formatı şimdilik desteklenmiyor!", Ortam.Yanıtla(Dosya: XmlYaz("KGECICI_28", Şirket, Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", "<vergiNo>9999999999</vergiNo>", Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));

@@ -27,7 +27,7 @@ internal class ebyn_bilanco
 			int K	= G.IndexOf("BILANÇO");
 			if (K > -1)
 				BilançoyuOku(G.Substring(K));
-			K = G.IndexOf("GELIR TABLOSU", K + 120);
+			K = G.IndexOf("GELIR TABLOSU", Math.Min(K + 120, G.Length));
 			if ( K > -1)
 				GelirTablosuOku(G.Substring(K));
 			else {
@@ -193,7 +193,7 @@ internal class ebyn_bilanco
 						if (Ikinci) {	if (EDHali) Gelen = Gelen.Substring(Gelen.IndexOf(" ") + 1);
 										Soru = Gelen.Substring(Gelen.IndexOf(" ") + 1);
 						}
-						else			Soru = Gelen.Substring(0, Gelen.IndexOf(" "));
+						else			Soru = Gelen;
 						int P	= Soru.IndexOf(" ");
 						if (P > -1) Soru = Soru.Substring(0, P);
 										return Soru;

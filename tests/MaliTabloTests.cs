@@ -277,10 +277,15 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(11000, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
         Assert.Equal(0, Al<Mt_Bilanço>(U, "Bl").RakamÖğren("PASİF", 0), 2);
 
-        // İlk desteklenen yılın (2014) beyanı: önceki yılı olmadığından o kısım atlanır.
-        Clipboard.SetText(PdfMetni().Replace("Yılı 2018", "Yılı 2014"));
+        // İlk desteklenen yılın (2014) beyanı: önceki yılı olmadığından o kısım atlanır; tek rakamlı satır da okunur.
+        Clipboard.SetText(PdfMetni().Replace("Yılı 2018", "Yılı 2014").Replace("1. Kasa 0,00 ", "1. Kasa "));
         Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
         Assert.Equal(11000, Ana.Data.Beyan[0].Bl_Rakam[0, 0]);
+
+        // Bilanço başlığı metnin sonunda: okunacak rakam yok, hata da yok.
+        Clipboard.SetText(string.Join("\r\n", PdfMetni().Split('\n').Take(15).Select(l => l.TrimEnd('\r')).Concat(Enumerable.Repeat("", 70)).Concat(new[] { "BİLANÇO", "", "" })));
+        Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
+        Assert.Equal(0, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
 
         Ana.Bilgi.VergiNo = "9999999999";
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));

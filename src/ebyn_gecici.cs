@@ -27,7 +27,7 @@ internal class ebyn_gecici
 	{	string Gelen	= System.Windows.Forms.Clipboard.GetText();
 		if (!String.IsNullOrEmpty(Gelen)) {	string[]	Metin	= Gelen.Split('\n');
 											for (int I = 0; I < Metin.Length; I++) {	if (Metin[I].IndexOf("Önceki Dönemlerde Hesaplanan Geçici Vergi") > -1
-																					 && I > 2) { 
+																					 && I > 2 && I + 14 < Metin.Length) { 
 																					string Cevap="";
 																					for (int J = 0; J < 17; J++)
 																						Cevap+= Metin[I+J-2];
@@ -40,6 +40,9 @@ internal class ebyn_gecici
 
 	static void GeçiciVergiRakamlariniOku()
 	{	string Gelen	= GeçiciVergiRakamBölümü();
+		if (String.IsNullOrEmpty(Gelen)) {	Genel.Uyar("Bu beyannamede geçici vergi bilgileri yok!", "Dikkat", "");
+											return;
+		} // if (String
 
 		string[]	Metin	= Gelen.Split('\r');
 					Bey.Rakam	= new double[9];

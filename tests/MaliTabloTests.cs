@@ -256,6 +256,8 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(13500, B.Geç_Vergi[4, 2]);          // ödenecek
         Assert.Equal(90000, B.Gt_Rakam[0, 2]);
         Assert.Equal(140000, B.Gt_Rakam[0, 0]);
+        Clipboard.SetText(GeçiciMetni().Replace("Önceki Dönemlerde Hesaplanan Geçici Vergi", ""));   // vergi bölümü yok
+        Assert.Contains("Bu beyannamede geçici vergi bilgileri yok!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
         Al<RadioButton>(U, "RB_2").Checked = true;
         var Geçici = Al<Ex_Grid>(U, "Grid_Gec_Beyan");
         Assert.Equal("2018 / II. Dönem", Geçici.Columns[2].HeaderText);
@@ -282,8 +284,8 @@ public class MaliTabloTests : IDisposable
         Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
         Assert.Equal(11000, Ana.Data.Beyan[0].Bl_Rakam[0, 0]);
 
-        // Bilanço başlığı metnin sonunda: okunacak rakam yok, hata da yok.
-        Clipboard.SetText(string.Join("\r\n", PdfMetni().Split('\n').Take(15).Select(l => l.TrimEnd('\r')).Concat(Enumerable.Repeat("", 70)).Concat(new[] { "BİLANÇO", "", "" })));
+        // Bilanço başlığı metnin sonunda, e-posta satırı boş: okunacak rakam yok, hata da yok.
+        Clipboard.SetText(string.Join("\r\n", PdfMetni().Replace("ornek@ornek.example", "").Split('\n').Take(15).Select(l => l.TrimEnd('\r')).Concat(Enumerable.Repeat("", 70)).Concat(new[] { "BİLANÇO", "", "" })));
         Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
         Assert.Equal(0, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
 

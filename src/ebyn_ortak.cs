@@ -75,12 +75,12 @@ internal class ebyn_ortak
 						Bey.Mükellef.VKN	= Genel.VergiNoFormatli(Bey.Mükellef.VKN);
 					Bey.Mükellef.Tel		= Metin[Sira + 3];
 					if (Bey.Mükellef.Tel.Length > 15) {	VD					= Bey.Mükellef.Tel.IndexOf(" ");
-														if (VD > 1) {	Bey.Mükellef.TSN	= Bey.Mükellef.Tel.Substring(0, VD - 1);
+														if (VD > 1) {	Bey.Mükellef.TSN	= Bey.Mükellef.Tel.Substring(0, VD);
 																		Bey.Mükellef.Tel		= Bey.Mükellef.Tel.Substring(VD + 1);
 														} // if (VD
 					} // if (Bey.Mükellef.Tel.Length
 					Bey.Mükellef.ePosta		= Metin[Sira + 4];
-					if (Bey.Mükellef.ePosta.IndexOf("@", 2) == -1)
+					if (Bey.Mükellef.ePosta.LastIndexOf("@") < 2)
 						Bey.Mükellef.ePosta	= "";
 					Bey.Geçerli				= true;
 					return Bey;

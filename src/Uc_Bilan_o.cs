@@ -66,10 +66,10 @@ public partial class Uc_Bilanço : UserControl
                     Işaretler[s] = Mt.Işaretler[s];
                 RB_10.Checked = Mt.Tercihler[2];
                 RB_11.Checked = !RB_10.Checked;
+                if (!Mt.Tercihler[3])
+                    DönemSonuTercihi = RB_11.Checked;
                 RB_1.Checked = Mt.Tercihler[3];
                 RB_2.Checked = !RB_1.Checked;
-                if (RB_2.Checked)
-                    DönemSonuTercihi = RB_11.Checked;
                 Chk_Ters.Checked = Mt.Tercihler[1];
             }
             else
@@ -296,7 +296,7 @@ public partial class Uc_Bilanço : UserControl
         }
         Lbl_SBl.Text = Net == 0 ? "?" : Genel.RakamYaz(Net, true, false);
         Lbl_SGt.Text = Tbl.Gt_Rakam == null ? "?" : Genel.RakamYaz(Tbl.Gt_Rakam[92, 0], true, false);
-        SonuçGöster(Lbl_Var1, Lbl_SBl.Text == Lbl_SGt.Text);
+        SonuçGöster(Lbl_Var1, Lbl_SBl.Text == Lbl_SGt.Text && Lbl_SBl.Text != "?");
     }
 
     void SonuçGöster(Label L, bool Evet)

@@ -124,9 +124,10 @@ public class Uc_Analiz : UserControl {
         RB_52.Enabled = RB_50.Enabled;
         // With neither source present, every file option and the next button are disabled.
         Lbl_Sonraki.Enabled = RB_50.Enabled;
-        if (string.IsNullOrEmpty(Ana.Data.MtVeriDosyasi))
+        if (string.IsNullOrEmpty(Ana.Data.MtVeriDosyasi)) {
+            Aşama = 0;
             Pnl_1.BringToFront();
-        else {
+        } else {
             RB_52.Visible = true;
             RB_52.Checked = true;
             Aşama = 1;

@@ -99,6 +99,10 @@ public class MaliTabloTests : IDisposable
         Assert.True(Tablo.Tercihler[0]);
         Assert.Equal("45.500,00", Al<Label>(B, "Lbl_SBl").Text);
         Assert.Equal("ü", Al<Label>(B, "Lbl_Var1").Text);            // gelir tablosuyla uyumlu
+        var B2 = Aç(new Uc_Bilanço());                               // yeniden açılınca kayıtlı tercih: mizan bakiyeleri
+        B2.Göster();
+        Assert.True(Al<RadioButton>(B2, "RB_11").Checked);
+        B2.Dispose();
 
         // Muhasebe fişlerinden de aynı bakiyeler çıkar (borç ve alacak ayrı yönde).
         Al<RadioButton>(B, "RB_10").Checked = true;
@@ -423,6 +427,9 @@ public class MaliTabloTests : IDisposable
             var A = new Uc_Analiz(0);
             A.Göster(F, true);
             Al<RadioButton>(A, "RB_50").Checked = true;            // yeni veri dosyası
+            Ortam.Yanıtla(Dosya: Path.Combine(Ortam.Klasör, "Eski.Mtz"), Eylem: () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
+            Tıkla(Al<Label>(A, "LblKapat_1"));                     // kapatılıp yeniden açılınca ilk adımdan başlar
+            A.Göster(F, true);
             Ortam.Yanıtla(Dosya: Mtz, Eylem: () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             var M = Ortam.Yanıtla(() => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             Assert.Contains(M, m => m.Contains("Analiz.exe"));      // analiz programına .Tmp dosyası verildi

@@ -99,6 +99,10 @@ public class MaliTabloTests : IDisposable
         Assert.True(Tablo.Tercihler[0]);
         Assert.Equal("45.500,00", Al<Label>(B, "Lbl_SBl").Text);
         Assert.Equal("ü", Al<Label>(B, "Lbl_Var1").Text);            // gelir tablosuyla uyumlu
+        var B2 = Aç(new Uc_Bilanço());                               // yeniden açılınca kayıtlı tercih: mizan bakiyeleri
+        B2.Göster();
+        Assert.True(Al<RadioButton>(B2, "RB_11").Checked);
+        B2.Dispose();
 
         // Muhasebe fişlerinden de aynı bakiyeler çıkar (borç ve alacak ayrı yönde).
         Al<RadioButton>(B, "RB_10").Checked = true;
@@ -256,6 +260,8 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(13500, B.Geç_Vergi[4, 2]);          // ödenecek
         Assert.Equal(90000, B.Gt_Rakam[0, 2]);
         Assert.Equal(140000, B.Gt_Rakam[0, 0]);
+        Clipboard.SetText(GeçiciMetni().Replace("Önceki Dönemlerde Hesaplanan Geçici Vergi", ""));   // vergi bölümü yok
+        Assert.Contains("Bu beyannamede geçici vergi bilgileri yok!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
         Al<RadioButton>(U, "RB_2").Checked = true;
         var Geçici = Al<Ex_Grid>(U, "Grid_Gec_Beyan");
         Assert.Equal("2018 / II. Dönem", Geçici.Columns[2].HeaderText);
@@ -277,15 +283,25 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(11000, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
         Assert.Equal(0, Al<Mt_Bilanço>(U, "Bl").RakamÖğren("PASİF", 0), 2);
 
+        // İlk desteklenen yılın (2014) beyanı: önceki yılı olmadığından o kısım atlanır; tek rakamlı satır da okunur.
+        Clipboard.SetText(PdfMetni().Replace("Yılı 2018", "Yılı 2014").Replace("1. Kasa 0,00 ", "1. Kasa "));
+        Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
+        Assert.Equal(11000, Ana.Data.Beyan[0].Bl_Rakam[0, 0]);
+
+        // Bilanço başlığı metnin sonunda, e-posta satırı boş: okunacak rakam yok, hata da yok.
+        Clipboard.SetText(string.Join("\r\n", PdfMetni().Replace("ornek@ornek.example", "").Split('\n').Take(15).Select(l => l.TrimEnd('\r')).Concat(Enumerable.Repeat("", 70)).Concat(new[] { "BİLANÇO", "", "" })));
+        Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden")));
+        Assert.Equal(0, Ana.Data.Beyan[4].Bl_Rakam[0, 0]);
+
         Ana.Bilgi.VergiNo = "9999999999";
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(() => Tıkla(Al<Label>(U, "Lbl_Pdfden"))));
     }
 
-    static string XmlYaz(string KodVer, string VergiNo, string Ozel)
+    static string XmlYaz(string KodVer, string VergiNo, string Ozel, string Yil = "2018")
     {
         string Yol = Path.Combine(Ortam.Klasör, Guid.NewGuid().ToString("N") + ".xml");
         string X = "<?xml version=\"1.0\" encoding=\"ISO-8859-9\"?>\n<beyanname kodVer=\"" + KodVer + "\"><genel>"
-                 + "<idari><donem><tip>yillik</tip><yil>2018</yil></donem></idari>"
+                 + "<idari><donem><tip>yillik</tip><yil>" + Yil + "</yil></donem></idari>"
                  + "<mukellef>" + VergiNo + "</mukellef></genel><ozel>" + Ozel + "</ozel></beyanname>";
         File.WriteAllBytes(Yol, Encoding.GetEncoding("ISO-8859-9").GetBytes(X));
         return Yol;
@@ -312,6 +328,8 @@ public class MaliTabloTests : IDisposable
         Assert.Equal(5000, Ana.Data.Beyan[4].Gt_Rakam[0, 0]);
         Assert.Equal(4000.5, Ana.Data.Beyan[3].Gt_Rakam[0, 0]);
         Assert.Contains(M, m => m.StartsWith("Bilanço toplamları eşit değil!") && m.Contains("Fark: 100,00"));
+        Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", Şirket, Ekler, "2014"), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden")));   // önceki yılı yok
+        Assert.Equal(800, Ana.Data.Beyan[0].Bl_Rakam[0, 1]);
 
         Assert.Contains("Bu beyanname formatı şimdilik desteklenmiyor!", Ortam.Yanıtla(Dosya: XmlYaz("KGECICI_28", Şirket, Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
         Assert.Contains("Bu beyanname başka mükellefe aittir!", Ortam.Yanıtla(Dosya: XmlYaz("KURUMLAR_35", "<vergiNo>9999999999</vergiNo>", Ekler), Eylem: () => Tıkla(Al<Label>(U, "Lbl_Xmlden"))));
@@ -409,6 +427,9 @@ public class MaliTabloTests : IDisposable
             var A = new Uc_Analiz(0);
             A.Göster(F, true);
             Al<RadioButton>(A, "RB_50").Checked = true;            // yeni veri dosyası
+            Ortam.Yanıtla(Dosya: Path.Combine(Ortam.Klasör, "Eski.Mtz"), Eylem: () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
+            Tıkla(Al<Label>(A, "LblKapat_1"));                     // kapatılıp yeniden açılınca ilk adımdan başlar
+            A.Göster(F, true);
             Ortam.Yanıtla(Dosya: Mtz, Eylem: () => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             var M = Ortam.Yanıtla(() => Tıkla(Al<Label>(A, "Lbl_Sonraki")));
             Assert.Contains(M, m => m.Contains("Analiz.exe"));      // analiz programına .Tmp dosyası verildi

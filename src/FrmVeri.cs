@@ -640,7 +640,7 @@ public partial class FrmVeri : Form
 
             // eski verileri kayıt ederek gerekli verileri yenileyelim.
             Proje.KaydetmeSorusu();
-            Ana.Data.Yil = Convert.ToInt32(Convert.ToInt32(CmbYil.Text));
+            Ana.Data.Yil = Convert.ToInt32(CmbYil.Text);
             Ana.Bilgi.Yil = Ana.Data.Yil;
             Alt_Dönem.Text = Ana.Bilgi.Yil.ToString();
             // Only a year with journal data enables the Yevmiye and Denetim menus; otherwise they

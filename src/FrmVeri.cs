@@ -139,21 +139,21 @@ public partial class FrmVeri : Form
         }
         for (int i = 0; i < Uz; i++)
         {
-            Ana._Tablo Gg = Dt.MaliTablo[i];
-            if (Gg.Işaretler == null)
+            Ana._Tablo Tablo = Dt.MaliTablo[i];
+            if (Tablo.Işaretler == null)
             {
                 // Every year gets nine markers and nine preferences. Shorter arrays are grown to 9
                 // with their old values kept; longer ones are left as they are.
-                Gg.Işaretler = new int[9];
-                Gg.Tercihler = new bool[9];
+                Tablo.Işaretler = new int[9];
+                Tablo.Tercihler = new bool[9];
             }
-            else if (Gg.Işaretler.Length < 9)
+            else if (Tablo.Işaretler.Length < 9)
             {
-                Array.Resize(ref Gg.Işaretler, 9);
-                Array.Resize(ref Gg.Tercihler, 9);
+                Array.Resize(ref Tablo.Işaretler, 9);
+                Array.Resize(ref Tablo.Tercihler, 9);
             }
-            // Gg is written back into the array, so changes made above are kept in Dt.MaliTablo.
-            Dt.MaliTablo[i] = Gg;
+            // Tablo is written back into the array, so changes made above are kept in Dt.MaliTablo.
+            Dt.MaliTablo[i] = Tablo;
         }
         // Ana.Data is assigned back after the arrays are rebuilt.
         Ana.Data = Dt;
@@ -200,9 +200,9 @@ public partial class FrmVeri : Form
     private void Lbl_Analiz_Click(object sender, EventArgs e)
     {
         // A new analysis control is made on every click and is not kept in a field.
-        Uc_Analiz Xt = new Uc_Analiz(2);
-        Xt.Göster(this, true);
-        Xt.BringToFront();
+        Uc_Analiz Analiz = new Uc_Analiz(2);
+        Analiz.Göster(this, true);
+        Analiz.BringToFront();
     }
 
 
@@ -831,10 +831,10 @@ public partial class FrmVeri : Form
     /// </summary>
     private void Lbl_Aç_Click(object sender, EventArgs e)
     {
-        string tD = Genel.AçilacakDosyaAdiÖğren("Yevmiye", "", "", "");
-        if (!string.IsNullOrEmpty(tD))
+        string Dosya = Genel.AçilacakDosyaAdiÖğren("Yevmiye", "", "", "");
+        if (!string.IsNullOrEmpty(Dosya))
         {
-            Proje.ProjeAç(tD, true);
+            Proje.ProjeAç(Dosya, true);
         }
     }
 

@@ -47,8 +47,8 @@ public class FrmGiriş : Form
 
     private void Btn_Aç_Click(object sender, EventArgs e)
     {
-        string tD = Genel.AçilacakDosyaAdiÖğren("Yevmiye", "", "", "");
-        if (!string.IsNullOrEmpty(tD)) Proje.ProjeAç(tD, true);
+        string Dosya = Genel.AçilacakDosyaAdiÖğren("Yevmiye", "", "", "");
+        if (!string.IsNullOrEmpty(Dosya)) Proje.ProjeAç(Dosya, true);
     }
 
     private void Lst_Projeler_DoubleClick(object sender, EventArgs e)

@@ -87,12 +87,12 @@ public static class Genel
         return "(" + R.Substring(0, 3) + ") " + R.Substring(3, 3) + " " + R.Substring(6, 2) + " " + R.Substring(8);
     }
 
-    /// <summary>Her sözcüğün ilk harfi büyük (tr-TR); B ise (kişi adı) son sözcük, soyadı, büyük harfle kalır.</summary>
-    public static string IlkHarflerBüyük(string Metin, bool B)
+    /// <summary>Her sözcüğün ilk harfi büyük (tr-TR); KişiAdi ise son sözcük, soyadı, büyük harfle kalır.</summary>
+    public static string IlkHarflerBüyük(string Metin, bool KişiAdi)
     {
         if (string.IsNullOrEmpty(Metin)) return "";
         string S = Tr.TextInfo.ToTitleCase(Metin.ToLower(Tr));
-        if (B)
+        if (KişiAdi)
         {
             int i = S.TrimEnd().LastIndexOf(' ');
             if (i > -1) S = S.Substring(0, i + 1) + S.Substring(i + 1).ToUpper(Tr);

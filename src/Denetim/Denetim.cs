@@ -156,8 +156,8 @@ namespace Denetim
             {
                 Altlar.Alt_Süreç.Value = i;
                 Altlar.ZamanGöster();
-                e_Defter.YevKaydi Local = e_Defter.Senelik.Yevmiyeler[i];
-                string Metin = Local.Tarih.ToString("dd.MM.yyyy") + " / " + Local.YevNo.ToString() + " Yevmiye (" + Local.Detay[0].Açiklama + ")";
+                e_Defter.YevKaydi Yevmiye = e_Defter.Senelik.Yevmiyeler[i];
+                string Metin = Yevmiye.Tarih.ToString("dd.MM.yyyy") + " / " + Yevmiye.YevNo.ToString() + " Yevmiye (" + Yevmiye.Detay[0].Açiklama + ")";
                 Cmb_1.Items.Add(Metin);
             }
             Cmb_1.EndUpdate();
@@ -176,11 +176,11 @@ namespace Denetim
             {
                 Altlar.Alt_Süreç.Value = i;
                 Altlar.ZamanGöster();
-                e_Defter.YevKaydi Local = e_Defter.Senelik.Yevmiyeler[i];
-                if (Local.YevNo < Başla_Yev || Local.YevNo > Bitir_Yev) continue;
-                for (int d = 0; d < Local.Detay.Length; d++)
+                e_Defter.YevKaydi Yevmiye = e_Defter.Senelik.Yevmiyeler[i];
+                if (Yevmiye.YevNo < Başla_Yev || Yevmiye.YevNo > Bitir_Yev) continue;
+                for (int d = 0; d < Yevmiye.Detay.Length; d++)
                 {
-                    e_Defter.YDetay Detay = Local.Detay[d];
+                    e_Defter.YDetay Detay = Yevmiye.Detay[d];
                     e_Defter.Hesaplar_ Hsp = e_Defter.Senelik.Hesaplar[Detay.Hesap];
                     string ArananHsp = Hsp.HsNo + " " + Hsp.HsAdi;
                     int Sıra = Array.IndexOf(LstHs, ArananHsp);

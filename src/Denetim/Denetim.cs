@@ -146,25 +146,25 @@ namespace Denetim
 
     class Dnt
     {
-        public static void CombolariDoldur(ComboBox Cmb_1, ComboBox Cmb_2)
+        public static void CombolariDoldur(ComboBox Cmb_Ilk, ComboBox Cmb_Son)
         {
             Altlar.BeklemeGörünümü(true);
             Altlar.Alt_Süreç.Maximum = e_Defter.Senelik.Yevmiyeler.Length;
-            Cmb_1.BeginUpdate();
-            Cmb_1.Items.Clear();
+            Cmb_Ilk.BeginUpdate();
+            Cmb_Ilk.Items.Clear();
             for (int i = 0; i < e_Defter.Senelik.Yevmiyeler.Length; i++)
             {
                 Altlar.Alt_Süreç.Value = i;
                 Altlar.ZamanGöster();
                 e_Defter.YevKaydi Yevmiye = e_Defter.Senelik.Yevmiyeler[i];
                 string Metin = Yevmiye.Tarih.ToString("dd.MM.yyyy") + " / " + Yevmiye.YevNo.ToString() + " Yevmiye (" + Yevmiye.Detay[0].Açiklama + ")";
-                Cmb_1.Items.Add(Metin);
+                Cmb_Ilk.Items.Add(Metin);
             }
-            Cmb_1.EndUpdate();
-            Cmb_2.Items.Clear();
-            Cmb_2.Items.AddRange(Cmb_1.Items.Cast<object>().ToArray());
-            Cmb_1.SelectedIndex = 0;
-            Cmb_2.SelectedIndex = Cmb_2.Items.Count - 1;
+            Cmb_Ilk.EndUpdate();
+            Cmb_Son.Items.Clear();
+            Cmb_Son.Items.AddRange(Cmb_Ilk.Items.Cast<object>().ToArray());
+            Cmb_Ilk.SelectedIndex = 0;
+            Cmb_Son.SelectedIndex = Cmb_Son.Items.Count - 1;
             Altlar.BeklemeGörünümü(false);
         }
         public static double[,] MizanRakamlariÖğren(string[] LstHs, int Başla_Yev, int Bitir_Yev)

@@ -90,14 +90,14 @@ namespace Ex12_CS
         /// Izgarayı yeniden tasarıma hazırlar: bütün sütun ve satırları siler, kullanıcının satır
         /// eklemesini/silmesini kapatır, satır yüksekliğini 18 piksel yapar. ReadOnly olduğu gibi kalır.
         /// </summary>
-        public void VarsayilanÖnDeğerler(int Değer)
+        public void VarsayilanÖnDeğerler(int SatirBaşlikGenişliği)
         {
             ToplamSatiri = null;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             Rows.Clear();
             Columns.Clear();
-            RowHeadersWidth = Değer;
+            RowHeadersWidth = SatirBaşlikGenişliği;
             RowTemplate.Height = 18;
             if (_SatirinTamaminiSeç) SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             BaşlikBiçimle();

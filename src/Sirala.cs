@@ -9,7 +9,7 @@ using System.Windows.Forms;
   public static void SirayaSok(ref Double[,] dizi, int Konum, string Tür = "Heap")
   {
     if (Tür == "Klasik")
-      Siralama_Seçerek(ref dizi, Konum);
+      Siralama_Kabarcik(ref dizi, Konum);
     else
       if (Tür == "Hızlı")
       Siralama_Hizli(ref dizi, 0, dizi.GetLength(0) - 1, Konum);
@@ -87,7 +87,7 @@ using System.Windows.Forms;
       }
     }
 
-    private static void Siralama_Seçerek(ref Double[,] dizi, int Konum)
+    private static void Siralama_Kabarcik(ref Double[,] dizi, int Konum)
     {
 
       int x = dizi.GetLength(0);

@@ -132,11 +132,11 @@ using Denetim.Properties;
                     Data.Yil = Bilgi.Yil;
                     if (YevmiyeDahil)
                     {
-                        string Dosya1 = Proje.AktifDosya.Replace(".Dnt", "");
-                        string Dosya2 = Proje.AktifDosya.Replace(".Dnt", ".Yp_");
-                        e_Defter.ProjeyiKaydet(Dosya1);
-                        Data.YevmiyeDefteri[Data.Yil - 2014].Veri = File.ReadAllBytes(Dosya2);
-                        Genel.DosyaSil(Dosya2);
+                        string DosyaKök = Proje.AktifDosya.Replace(".Dnt", "");
+                        string VeriDosyasi = Proje.AktifDosya.Replace(".Dnt", ".Yp_");
+                        e_Defter.ProjeyiKaydet(DosyaKök);
+                        Data.YevmiyeDefteri[Data.Yil - 2014].Veri = File.ReadAllBytes(VeriDosyasi);
+                        Genel.DosyaSil(VeriDosyasi);
                     }
                     Bic.Serialize(Akim, Data);
 

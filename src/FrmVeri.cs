@@ -1004,9 +1004,8 @@ public partial class FrmVeri : Form
     /// </summary>  
     private void MnGeriBildirim_Click(object sender, EventArgs e)
     {
-        string Mail = Atc_Adres.GeriBildirimMailAdres;
         // Opens the default mail client with a fixed subject.
-        Process.Start("mailto:" + Mail + "?Subject=e-Denetim Programı Hakkında");
+        Process.Start("mailto:" + Atc_Adres.GeriBildirimMailAdres + "?Subject=e-Denetim Programı Hakkında");
     }
 
     /// <summary>

@@ -86,7 +86,7 @@ public partial class FrmVeri : Form
         BellekAyarla();
 
         // Years are indexed as year - 2014, so slot 0 is 2014. BellekAyarla must run before this
-        // loop (line 81) so the arrays reach the current year; in 2024 it checks slots 10 down to
+        // loop so the arrays reach the current year; in 2024 it checks slots 10 down to
         // 0.
         for (int i = DateTime.Now.Year; i > 2013; i--)//---ilk yevmiye data dosyası 2014 yılının...
             if (Ana.Data.YevmiyeDefteri[i - 2014].Veri != null) Alt_Yil.DropDownItems.Add(i.ToString());

@@ -198,7 +198,7 @@ public class Uc_Defter : UserControl
                     if (Ana.Bilgi.Yil != Convert.ToInt32(yil))
                     {
                         Ana.Bilgi.Yil = Convert.ToInt32(yil);
-                        YerelYilDeğişti((int)Ana.Bilgi.Yil);
+                        YerelYilDeğişti(Ana.Bilgi.Yil);
                     }
                 }
 
@@ -568,7 +568,7 @@ public class Uc_Defter : UserControl
         // The box is left empty so the first demo file sets the owner (VergiNo, Unvan) as any first file does.
         TxtVKN.Clear(); Ana.Bilgi.VergiNo = "1234567808";
         // The demo package is read as the year raised here, with the number set above as owner.
-        YerelYilDeğişti((int)2018);
+        YerelYilDeğişti(2018);
         Cursor = Cursors.WaitCursor;
         BeklemeGörünümü(true);
         ChkZip.Checked = true;

@@ -677,8 +677,7 @@ public class Uc_Defter : UserControl
             _Dosya Deta = (_Dosya)LstDefter.Items[i];
             // Only journal files, whose names contain "-Y-", are read into the project. Ledgers
             // and certificates are counted in the progress bar but skipped.
-            int YevmiyeDosyasi = Deta.Ad.IndexOf("-Y-");
-            if (YevmiyeDosyasi > -1)
+            if (Deta.Ad.IndexOf("-Y-") > -1)
             {
                 TxtOku.AppendText(new string('=', 40) + "\r\n");
                 TxtOku.AppendText("Okunmaya başlandı...\r\n");

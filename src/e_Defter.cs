@@ -220,7 +220,7 @@ public static class e_Defter
                             YevAçiklama = "";
                             break;
                         case "cor:entryDetail":
-                            D = new YDetay { Tip = "C", Belge = new Belge_ { Tipi = 7, No = "" } };
+                            D = new YDetay { Tip = "C", Belge = new Belge_ { Tipi = BelgeTipleri.Length, No = "" } };
                             AnaNo = AnaAdi = AltNo = AltAdi = "";
                             break;
                     }
@@ -300,7 +300,7 @@ public static class e_Defter
                         case "cor:amount": D.Tutar = Sayi(V); break;
                         case "cor:debitCreditCode": D.Tip = (V == "D" || V == "debit") ? "D" : "C"; break;
                         case "cor:detailComment": D.Açiklama = V; break;
-                        case "cor:documentType": int t = Array.IndexOf(BelgeTipleri, V); D.Belge.Tipi = t < 0 ? 7 : t; break;
+                        case "cor:documentType": int t = Array.IndexOf(BelgeTipleri, V); D.Belge.Tipi = t < 0 ? BelgeTipleri.Length : t; break;
                         case "cor:documentNumber": D.Belge.No = V; break;
                         case "cor:documentDate": D.Belge.Tarih = Tarih(V); break;
                         case "bus:measurableCostPerUnit": D.Ölçüm.BirimFiyat = Sayi(V); break;

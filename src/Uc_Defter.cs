@@ -589,8 +589,7 @@ public class Uc_Defter : UserControl
 
     void ZamanGöster()
     {
-        int S = Genel.SaniyeSayisi(Zaman, DateTime.Now);
-        LblZaman.Text = Genel.SüreYaz(S, false);
+        LblZaman.Text = Genel.SüreYaz(Genel.SaniyeSayisi(Zaman, DateTime.Now), false);
         Application.DoEvents();
     }
     void BeklemeGörünümü(bool Göster)

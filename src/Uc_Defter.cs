@@ -165,7 +165,7 @@ public class Uc_Defter : UserControl
             {
                 // e-Gib hesabı için "GIB-vkn-yyyy-...."; normal kısa defter kayıtı için "vkn-yyyy-"
 
-                string vkn = ""; string yil = ""; string ay = "";
+                string vkn = ""; string yil = ""; string tip = "";
                 // The GIB form carries an extra leading part, so every field moves one place to
                 // the right and the type becomes "GIB-YB" or "GIB-KB". A GIB name with any other
                 // type matches no case below and is rejected.
@@ -173,13 +173,13 @@ public class Uc_Defter : UserControl
                 {
                     vkn = Bilgiler[1];
                     yil = Bilgiler[2].Substring(0, 4);
-                    ay = "GIB-" + Bilgiler[3];
+                    tip = "GIB-" + Bilgiler[3];
                 }
                 else
                 {
                     vkn = Bilgiler[0];
                     yil = Bilgiler[1].Substring(0, 4);
-                    ay = Bilgiler[2];
+                    tip = Bilgiler[2];
                 }
                 // Bu Alanın Sahibi
                 if (string.IsNullOrEmpty(TxtVKN.Text))
@@ -206,7 +206,7 @@ public class Uc_Defter : UserControl
                         {
                     if (Ana.Bilgi.Yil == Convert.ToInt32(yil))
                     {
-                        switch (ay)
+                        switch (tip)
                         {
                             case "Y":
                                 if (ChkYevmiye.Checked) Ekle = true;

@@ -103,16 +103,16 @@ public class Uc_Kebir : UserControl
                 e_Defter.YDetay Detay = Kayit.Detay[m];
                 if (AltKod == "-- Tümü --")
                 {
-                    if (Hesaplar[(int)Detay.Hesap].HsNo == AnaKod.Substring(0, 3))
+                    if (Hesaplar[Detay.Hesap].HsNo == AnaKod.Substring(0, 3))
                     {
                         Buldu = true;
-                        var AltHesap = Hesaplar[(int)Detay.AltHesap];
+                        var AltHesap = Hesaplar[Detay.AltHesap];
                         Açıklama = $"{Detay.Açiklama} ({AltHesap.HsNo} {AltHesap.HsAdi})";
                     }
                 }
                 else
                 {
-                    var AltHesap = Hesaplar[(int)Detay.AltHesap];
+                    var AltHesap = Hesaplar[Detay.AltHesap];
                     if (AltHesap.HsNo != null &&
                         AltHesap.HsNo.Replace(" ", ".") == Kod)
                     {

@@ -378,12 +378,12 @@ public class Uc_Kebir : UserControl
 
     private void Lbl_Yev_Klasik_Click(object sender, EventArgs e)
     {
-        int Fiş = Genel.SayiDeğeri(Grid[1,
+        int YevNo = Genel.SayiDeğeri(Grid[1,
                     Grid.CurrentCellAddress.Y].Value.ToString().Replace(".", ""));
         var Tarih = Convert.ToDateTime(Grid[0,
                     Grid.CurrentCellAddress.Y].Value.ToString());
         
-        Klasik.YevmiyeyiKlasikUsuldeGöster(Tarih, Fiş, Parent);
+        Klasik.YevmiyeyiKlasikUsuldeGöster(Tarih, YevNo, Parent);
         Chk_Gizle.Visible = true;
     }
 

@@ -1950,10 +1950,10 @@ public partial class Uc_Yevmiye : UserControl
     private void MnKlasikYevmiye_Click(object sender, EventArgs e)
     {
         // Removes the "." group separators the grid text may contain before parsing the number.
-        int Kayıt = Genel.SayiDeğeri(Grid[2, Grid.CurrentCellAddress.Y].Value.ToString().Replace(".", ""));
+        int YevNo = Genel.SayiDeğeri(Grid[2, Grid.CurrentCellAddress.Y].Value.ToString().Replace(".", ""));
         DateTime Tarih = Convert.ToDateTime(Grid[1, Grid.CurrentCellAddress.Y].Value.ToString());
 
-        Klasik.YevmiyeyiKlasikUsuldeGöster(Tarih, Kayıt, Parent);
+        Klasik.YevmiyeyiKlasikUsuldeGöster(Tarih, YevNo, Parent);
     }
 
     private void MnTümüExcele_Click(object sender, EventArgs e)

@@ -58,9 +58,9 @@ public partial class Uc_Bağlantilar : UserControl
     private void MnKlasikYevmiye_Click(object sender, EventArgs e)
     {
         int YNo = Genel.SayiDeğeri(Grid_Yev[2, Grid_Yev.CurrentCellAddress.Y].Value.ToString().Replace(".", ""));
-        DateTime Yil = Convert.ToDateTime(Grid_Yev[1, Grid_Yev.CurrentCellAddress.Y].Value.ToString());
+        DateTime Tarih = Convert.ToDateTime(Grid_Yev[1, Grid_Yev.CurrentCellAddress.Y].Value.ToString());
 
-        Klasik.YevmiyeyiKlasikUsuldeGöster(Yil, YNo, Parent);
+        Klasik.YevmiyeyiKlasikUsuldeGöster(Tarih, YNo, Parent);
     }
 
     private void Lbl_Sonraki_Click(object sender, EventArgs e)

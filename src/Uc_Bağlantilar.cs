@@ -173,14 +173,14 @@ public partial class Uc_Bağlantilar : UserControl
         Txt_Bağ_4.Text = Genel.RakamYaz(Rakamlar[3], true, false);
     }
 
-    private int HesapVar(YevKaydi Yev, string HsAd)
+    private int HesapVar(YevKaydi Yev, string HsNo)
     {
         for (int i = 0; i < Yev.Detay.Length; i++)
         {
             YDetay D = Yev.Detay[i];
             Hesaplar_ Dh = e_Defter.Senelik.Hesaplar[D.Hesap];
 
-            if (Dh.HsNo == HsAd) return i;
+            if (Dh.HsNo == HsNo) return i;
         }
 
         return -1;

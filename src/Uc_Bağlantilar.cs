@@ -481,13 +481,13 @@ public partial class Uc_Bağlantilar : UserControl
             {
                 Grid[0, i].Value = false;
 
-                string Str = Genel.RakamYaz(Genel.RakamDeğeri(Grid[3, i].Value.ToString()) / Genel.RakamDeğeri(Grid[2, i].Value.ToString()), true, false);
-                double dbl = Math.Round(Genel.RakamDeğeri(Grid[3, i].Value.ToString()) / Genel.RakamDeğeri(Txt_Bağ_2.Text), 4) * 100;
-                Grid[3, i].ToolTipText = "Ortalama: " + Str + "\nPayı: % " + dbl.ToString();
+                string Ortalama = Genel.RakamYaz(Genel.RakamDeğeri(Grid[3, i].Value.ToString()) / Genel.RakamDeğeri(Grid[2, i].Value.ToString()), true, false);
+                double Pay = Math.Round(Genel.RakamDeğeri(Grid[3, i].Value.ToString()) / Genel.RakamDeğeri(Txt_Bağ_2.Text), 4) * 100;
+                Grid[3, i].ToolTipText = "Ortalama: " + Ortalama + "\nPayı: % " + Pay.ToString();
 
-                Str = Genel.RakamYaz(Genel.RakamDeğeri(Grid[5, i].Value.ToString()) / Genel.RakamDeğeri(Grid[4, i].Value.ToString()), true, false);
-                dbl = Math.Round(Genel.RakamDeğeri(Grid[5, i].Value.ToString()) / Genel.RakamDeğeri(Txt_Bağ_4.Text), 4) * 100;
-                Grid[5, i].ToolTipText = "Ortalama: " + Str + "\nPayı: % " + dbl.ToString();
+                Ortalama = Genel.RakamYaz(Genel.RakamDeğeri(Grid[5, i].Value.ToString()) / Genel.RakamDeğeri(Grid[4, i].Value.ToString()), true, false);
+                Pay = Math.Round(Genel.RakamDeğeri(Grid[5, i].Value.ToString()) / Genel.RakamDeğeri(Txt_Bağ_4.Text), 4) * 100;
+                Grid[5, i].ToolTipText = "Ortalama: " + Ortalama + "\nPayı: % " + Pay.ToString();
             }
 
             Grid[0, Sut + 1].Value = false;

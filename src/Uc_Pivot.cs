@@ -375,14 +375,14 @@ public class Uc_Pivot : UserControl
 
 	private void SatirlariGöster()
 	{
-		var Goster = new Bitmap(690, Pnl_Satir.Height);
-		Gr = Graphics.FromImage(Goster);
+		var Resim = new Bitmap(690, Pnl_Satir.Height);
+		Gr = Graphics.FromImage(Resim);
 		Gr.Clear(Pnl_Satir.BackColor);
 		int x = 4;
 		int y = 2;
 		for (int i = SatirTemel, loopTo = Satirlar.Length - 1; i <= loopTo; i++)
 		{
-			var R = new Rectangle(x - 4, y - 2, Goster.Width, 18);
+			var R = new Rectangle(x - 4, y - 2, Resim.Width, 18);
 			Color Zemin = i % 2 == 0 ? Color.White : Color.LightCyan;
 			using (var F = new SolidBrush(Zemin))
 				Gr.FillRectangle(F, R);
@@ -395,7 +395,7 @@ public class Uc_Pivot : UserControl
 
 		Gr.Dispose();
 		using (Pnl_Satir.BackgroundImage)
-			Pnl_Satir.BackgroundImage = Goster;
+			Pnl_Satir.BackgroundImage = Resim;
 		Lbl_Toplam.Top = y;
 		Lbl_Toplam.Left = Lbl_Sütun.Left - 5;
 	}
@@ -477,8 +477,8 @@ public class Uc_Pivot : UserControl
 			Pnl_St.Size = new Size(En * Lst_Sütun.Items.Count, 18);
 			Pnl_St.Location = new Point(0, 0);
 			Pnl_St.BackColor = Grid_Pivot.BaşlikArkaRenk;
-			var Goster = new Bitmap(Pnl_St.Width, Pnl_St.Height);
-			Gr = Graphics.FromImage(Goster);
+			var Resim = new Bitmap(Pnl_St.Width, Pnl_St.Height);
+			Gr = Graphics.FromImage(Resim);
 			Gr.Clear(Pnl_St.BackColor);
 			for (int i = 0, loopTo = Lst_Sütun.Items.Count - 1; i <= loopTo; i++)
 			{
@@ -494,7 +494,7 @@ public class Uc_Pivot : UserControl
 
 			Gr.Dispose();
 			using (Pnl_St.BackgroundImage)
-				Pnl_St.BackgroundImage = Goster;
+				Pnl_St.BackgroundImage = Resim;
 		}
 	}
 

@@ -186,9 +186,9 @@ public class Uc_Pivot : UserControl
 		for (int i = 0; i < Lst_Sütun.Items.Count; i++)
 		{
 			string nesne = Lst_Sütun.Items[i].ToString();
-			int İslem = CLst_Etiket.Items.IndexOf(nesne);
-			if (İslem > -1)
-				CLst_Etiket.SetItemChecked(İslem, true);
+			int Sira = CLst_Etiket.Items.IndexOf(nesne);
+			if (Sira > -1)
+				CLst_Etiket.SetItemChecked(Sira, true);
 		}
 	}
 
@@ -324,9 +324,9 @@ public class Uc_Pivot : UserControl
 	private void MnKaldir_Click_1(object sender, EventArgs e)
 	{
 		object Nesne = Lst_Sütun.SelectedItem;
-		int İslem = CLst_Etiket.Items.IndexOf(Nesne.ToString());
-		if (İslem > -1)
-			CLst_Etiket.SetItemChecked(İslem, false);
+		int Sira = CLst_Etiket.Items.IndexOf(Nesne.ToString());
+		if (Sira > -1)
+			CLst_Etiket.SetItemChecked(Sira, false);
 		Lst_Sütun.Items.Remove(Nesne);
 		if (!Chk_Güncelleştir.Checked)
 			PivotOluştur();

@@ -593,8 +593,7 @@ public class Uc_Pivot : UserControl
 	private string HsAdÖğren(int Yer)
 	{
 		var Kayit = e_Defter.Senelik.Hesaplar[Yer];
-		string Ad = Kayit.HsNo.Replace(" ", ".") + " " + Kayit.HsAdi;
-		return Ad;
+		return Kayit.HsNo.Replace(" ", ".") + " " + Kayit.HsAdi;
 	}
 
 	private int SatirKonum(e_Defter.YevKaydi Yev, int y)

@@ -1637,8 +1637,8 @@ public partial class Uc_Yevmiye : UserControl
                     break;
             }
 
-            bool _1 = true; // KOŞUL-1
-            bool _2 = true; // KOŞUL-2
+            bool Koşul1 = true; // KOŞUL-1
+            bool Koşul2 = true; // KOŞUL-2
 
             switch (FiltreNo)
             {
@@ -1656,13 +1656,13 @@ public partial class Uc_Yevmiye : UserControl
                     if (G > 0)
                     {
                         // KOŞUL-1 
-                        _1 = ÖzelFiltreyeUygun(G, Sayı, "", "", true, Cmb_ÖF1.Text);
+                        Koşul1 = ÖzelFiltreyeUygun(G, Sayı, "", "", true, Cmb_ÖF1.Text);
                     }
 
                     if (K > 0)
                     {
                         // KOŞUL-2
-                        _2 = ÖzelFiltreyeUygun(K, Sayı, "", "", true, Cmb_ÖF2.Text);
+                        Koşul2 = ÖzelFiltreyeUygun(K, Sayı, "", "", true, Cmb_ÖF2.Text);
                     }
                     break;
 
@@ -1674,21 +1674,21 @@ public partial class Uc_Yevmiye : UserControl
                     if (Gs != "")
                     {
                         // KOŞUL-1
-                        _1 = ÖzelFiltreyeUygun(0, 0, Gs, S, false, Cmb_ÖF1.Text);
+                        Koşul1 = ÖzelFiltreyeUygun(0, 0, Gs, S, false, Cmb_ÖF1.Text);
                     }
 
                     if (Ks != "")
                     {
                         // KOŞUL-2
-                        _2 = ÖzelFiltreyeUygun(0, 0, Ks, S, false, Cmb_ÖF2.Text);
+                        Koşul2 = ÖzelFiltreyeUygun(0, 0, Ks, S, false, Cmb_ÖF2.Text);
                     }
                     break;
             }
 
             // In "Ve" mode both conditions must hold. In "Veya" mode a second condition must have
             // been entered, and then either one is enough.
-            if ((RB_ÖF1.Checked && _1 && _2) |
-                ((RB_ÖF2.Checked && (K > 0 || Ks != "") && (_1 || _2)))) // Filtreye uygunsa
+            if ((RB_ÖF1.Checked && Koşul1 && Koşul2) |
+                ((RB_ÖF2.Checked && (K > 0 || Ks != "") && (Koşul1 || Koşul2)))) // Filtreye uygunsa
             {
                 KonumKaydet++;
                 Liste[KonumKaydet] = Kayit[i]; // Yeni Kayıtlar'a ekle

@@ -263,15 +263,15 @@ public partial class Uc_Yevmiye : UserControl
                 // Başla_Satir and Bitir_Satir are absolute record indexes, not grid rows. This
                 // lets a selection survive scrolling. Each of the 31 visible rows is mapped back
                 // with the scroll offset.
-                bool _S1 = (i + vScDikey.Value >= S1 && i + vScDikey.Value <= S2) ? true : false;
+                bool SatirSeçili = (i + vScDikey.Value >= S1 && i + vScDikey.Value <= S2) ? true : false;
 
                 for (int j = 0; j < 13; j++)
                 {
-                    bool _S2 = (_S1 && j >= S3 && j <= S4) ? true : false;
+                    bool HücreSeçili = (SatirSeçili && j >= S3 && j <= S4) ? true : false;
 
                     // Selected is written only when it changes, to avoid extra selection events on
                     // cells that already have the right state.
-                    if (Grid[j, i].Selected != _S2) Grid[j, i].Selected = _S2;
+                    if (Grid[j, i].Selected != HücreSeçili) Grid[j, i].Selected = HücreSeçili;
                 }
             }
             #endregion

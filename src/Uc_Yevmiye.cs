@@ -64,7 +64,7 @@ public partial class Uc_Yevmiye : UserControl
         Cmb_Sira1.SelectedIndex = 0;
         Cmb_Sira2.SelectedIndex = 0;
 
-        FiltreDüğmeleriOLuştur();
+        FiltreDüğmeleriOluştur();
 
         Cmb_ÖF1.SelectedIndex = 0;
         Cmb_ÖF2.SelectedIndex = 0;
@@ -894,7 +894,7 @@ public partial class Uc_Yevmiye : UserControl
         }
     }
 
-    private void FiltreDüğmeleriOLuştur()
+    private void FiltreDüğmeleriOluştur()
     {
         for (int i = 0; i < Grid.Columns.Count; i++)
         {
@@ -943,7 +943,7 @@ public partial class Uc_Yevmiye : UserControl
     {
         Label L = sender as Label;
         // The column index is read back from the "LFiltre_" + index name given in
-        // FiltreDüğmeleriOLuştur.
+        // FiltreDüğmeleriOluştur.
         FiltreNo = Genel.SayiDeğeri(L.Name.Substring(L.Name.IndexOf("_") + 1));
 
         FiltreMenüGöster(L.Left);

@@ -322,20 +322,20 @@ public class Uc_Kebir : UserControl
                     if (n == 0)
                         ClsExcel.SayfaAdiDeğiştir(1, "");
 
-                    var VeriVarmi = KebirVerisi(AnaHs, "-- Tümü --", ChkBakiye.Checked, false);
-                    if (VeriVarmi != null)
+                    var HesapVerisi = KebirVerisi(AnaHs, "-- Tümü --", ChkBakiye.Checked, false);
+                    if (HesapVerisi != null)
                     {
                         if (Veri == null)
-                            Veri = VeriVarmi;
+                            Veri = HesapVerisi;
                         else
                         {
                             var Son = Veri.GetLength(0) - 1;
-                            Genel.YenidenBoyutlandir(ref Veri, Son + VeriVarmi.GetLength(0), 8);
+                            Genel.YenidenBoyutlandir(ref Veri, Son + HesapVerisi.GetLength(0), 8);
 
-                            for (int m = 0; m < VeriVarmi.GetLength(0); m++)
+                            for (int m = 0; m < HesapVerisi.GetLength(0); m++)
                             {
                                 for (int t = 0; t < 8; t++)
-                                    Veri[Son + m, t] = VeriVarmi[m, t];
+                                    Veri[Son + m, t] = HesapVerisi[m, t];
                             }
                         }
                     }

@@ -243,15 +243,15 @@ public partial class Uc_Mizan : UserControl
       for (int I = 0; I < LstRakam.GetLength(0); I++)
       {
          int BsOlmayan = LstHs[I].IndexOf(" ");
-         string SBoluk = LstHs[I];
+         string Hesap = LstHs[I];
 
          // Only codes longer than 3 characters, i.e. sub-accounts, with a non-zero debit or credit
          // are taken.
-         if (BsOlmayan > 3 && SBoluk.StartsWith(X) && (LstRakam[I, 0] > 0.0 || LstRakam[I, 1] > 0.0))
+         if (BsOlmayan > 3 && Hesap.StartsWith(X) && (LstRakam[I, 0] > 0.0 || LstRakam[I, 1] > 0.0))
          {
             Say += 1;
-            Grd[Say, 0] = SBoluk.Substring(0, BsOlmayan);
-            Grd[Say, 1] = SBoluk.Substring(BsOlmayan + 1);
+            Grd[Say, 0] = Hesap.Substring(0, BsOlmayan);
+            Grd[Say, 1] = Hesap.Substring(BsOlmayan + 1);
             Grd[Say, 2] = Genel.RakamYaz(LstRakam[I, 0], true, true);
             Tplm[0] += LstRakam[I, 0];
             Grd[Say, 3] = Genel.RakamYaz(LstRakam[I, 1], true, true);

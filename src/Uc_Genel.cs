@@ -97,90 +97,90 @@ public class Uc_Genel : UserControl
 		Altlar.BeklemeGörünümü(true, "");
 		Altlar.Alt_Süreç.Maximum = e_Defter.Senelik.Yevmiyeler.Length;
 		
-		int[] m = new int[3];
-		double[] s = new double[4];
-		string[] t = new string[4];
-		bool x = false;
-		bool y = false;
+		int[] Sayi = new int[3];
+		double[] Toplam = new double[4];
+		string[] Yer = new string[4];
+		bool Miktarli = false;
+		bool Dövizli = false;
 		
-		for (int ic = 0; ic < e_Defter.Senelik.Yevmiyeler.Length; ic++)
+		for (int i = 0; i < e_Defter.Senelik.Yevmiyeler.Length; i++)
 		{
-			Altlar.Alt_Süreç.Value = ic;
+			Altlar.Alt_Süreç.Value = i;
 			Altlar.ZamanGöster();
 		
-			e_Defter.YevKaydi id = e_Defter.Senelik.Yevmiyeler[ic];
-			if (ic == 0) t[0] = Genel.RakamYaz(id.YevNo, false, false) + " / " + id.Tarih.ToString("dd.MM.yyyy");
-			if (ic == e_Defter.Senelik.Yevmiyeler.Length - 1) t[1] = Genel.RakamYaz(id.YevNo, false, false) + " / " + id.Tarih.ToString("dd.MM.yyyy");
+			e_Defter.YevKaydi Madde = e_Defter.Senelik.Yevmiyeler[i];
+			if (i == 0) Yer[0] = Genel.RakamYaz(Madde.YevNo, false, false) + " / " + Madde.Tarih.ToString("dd.MM.yyyy");
+			if (i == e_Defter.Senelik.Yevmiyeler.Length - 1) Yer[1] = Genel.RakamYaz(Madde.YevNo, false, false) + " / " + Madde.Tarih.ToString("dd.MM.yyyy");
 			
-			for (int ig = 0; ig < id.Detay.Length; ig++)
+			for (int j = 0; j < Madde.Detay.Length; j++)
 			{
-				e_Defter.YDetay ih = id.Detay[ig];
-				m[0]++;
+				e_Defter.YDetay Satir = Madde.Detay[j];
+				Sayi[0]++;
 				
-				if (ic == 0 && ig == 0) t[2] = Genel.RakamYaz(ih.SatirNo, false, false) + " / " + ih.YevTarih.ToString("dd.MM.yyyy");
-				if (ic == e_Defter.Senelik.Yevmiyeler.Length - 1 && ig == id.Detay.Length - 1) t[3] = Genel.RakamYaz(ih.SatirNo, false, false) + " / " + ih.YevTarih.ToString("dd.MM.yyyy");
-				bool iib;
-				if (ih.Tip == "D") {
-				    m[1]++;
-				    s[0] += ih.Tutar;
-				    iib = true;
+				if (i == 0 && j == 0) Yer[2] = Genel.RakamYaz(Satir.SatirNo, false, false) + " / " + Satir.YevTarih.ToString("dd.MM.yyyy");
+				if (i == e_Defter.Senelik.Yevmiyeler.Length - 1 && j == Madde.Detay.Length - 1) Yer[3] = Genel.RakamYaz(Satir.SatirNo, false, false) + " / " + Satir.YevTarih.ToString("dd.MM.yyyy");
+				bool Borç;
+				if (Satir.Tip == "D") {
+				    Sayi[1]++;
+				    Toplam[0] += Satir.Tutar;
+				    Borç = true;
 				} else {
-				    m[2]++;
-				    s[1] += ih.Tutar;
-				    iib = false;
+				    Sayi[2]++;
+				    Toplam[1] += Satir.Tutar;
+				    Borç = false;
 				}
 				
-				int ij = HsNoÖğren(ih.Hesap);
-				if (ij > 99 & ij < 300) s[2] += iib ? ih.Tutar : -ih.Tutar;
-				if (ij > 789 & ij < 800) s[3] += ih.Tutar;
+				int HsNo = HsNoÖğren(Satir.Hesap);
+				if (HsNo > 99 & HsNo < 300) Toplam[2] += Borç ? Satir.Tutar : -Satir.Tutar;
+				if (HsNo > 789 & HsNo < 800) Toplam[3] += Satir.Tutar;
 				
-				if (ih.Ölçüm.BirimFiyat != 0) x = true;
-				if (ih.Döviz.Tutar != 0) y = true;
+				if (Satir.Ölçüm.BirimFiyat != 0) Miktarli = true;
+				if (Satir.Döviz.Tutar != 0) Dövizli = true;
 			}
 		}
 		
-		Lbl_IYev.Text = t[0];
-		Lbl_SYev.Text = t[1];
+		Lbl_IYev.Text = Yer[0];
+		Lbl_SYev.Text = Yer[1];
 		Lbl_YevSay.Text = Genel.RakamYaz(e_Defter.Senelik.Yevmiyeler.Length, false, false);
 		
-		Lbl_ISat.Text = t[2];
-		Lbl_SSat.Text = t[3];
-		Lbl_SatSayi.Text = Genel.RakamYaz(m[0], false, false);
+		Lbl_ISat.Text = Yer[2];
+		Lbl_SSat.Text = Yer[3];
+		Lbl_SatSayi.Text = Genel.RakamYaz(Sayi[0], false, false);
 		
-		Lbl_SayBorç.Text = Genel.RakamYaz(m[1], false, false);
-		Lbl_SayBorçT.Text = Genel.RakamYaz(s[0], true, false);
-		Lbl_SayAlacak.Text = Genel.RakamYaz(m[2], false, false);
-		Lbl_SayAlacakT.Text = Genel.RakamYaz(s[1], true, false);
+		Lbl_SayBorç.Text = Genel.RakamYaz(Sayi[1], false, false);
+		Lbl_SayBorçT.Text = Genel.RakamYaz(Toplam[0], true, false);
+		Lbl_SayAlacak.Text = Genel.RakamYaz(Sayi[2], false, false);
+		Lbl_SayAlacakT.Text = Genel.RakamYaz(Toplam[1], true, false);
 
-		SonuçGöster(Lbl_Var6, Genel.RakamYaz(s[2], true, false) == "0,00");
-		bool @as = Genel.RakamYaz(s[3], true, false) == "0,00";
-		SonuçGöster(Lbl_Var5, !@as);
-		SonuçGöster(Lbl_Var4, @as);
+		SonuçGöster(Lbl_Var6, Genel.RakamYaz(Toplam[2], true, false) == "0,00");
+		bool Seçenek7A = Genel.RakamYaz(Toplam[3], true, false) == "0,00";
+		SonuçGöster(Lbl_Var5, !Seçenek7A);
+		SonuçGöster(Lbl_Var4, Seçenek7A);
 		
-		SonuçGöster(Lbl_Var1, x);
-		SonuçGöster(Lbl_Var3, y);
+		SonuçGöster(Lbl_Var1, Miktarli);
+		SonuçGöster(Lbl_Var3, Dövizli);
 		
-		bool by = true;
-		List<string> @do = new List<string>();
-		List<string> hz = new List<string>();
-		foreach (e_Defter.DefterBilgi_ iu in e_Defter.Senelik.DefterBilgi)
+		bool Türkçe = true;
+		List<string> Katipler = new List<string>();
+		List<string> Programlar = new List<string>();
+		foreach (e_Defter.DefterBilgi_ Defter in e_Defter.Senelik.DefterBilgi)
 		{
-			if (iu.Dil != "iso639:tr") by = false;
-			if (@do.IndexOf(iu.Oluşturan) == -1) @do.Add(iu.Oluşturan);
-			if (hz.IndexOf(iu.Yazilim.Uygulama) == -1) hz.Add(iu.Yazilim.Uygulama);
+			if (Defter.Dil != "iso639:tr") Türkçe = false;
+			if (Katipler.IndexOf(Defter.Oluşturan) == -1) Katipler.Add(Defter.Oluşturan);
+			if (Programlar.IndexOf(Defter.Yazilim.Uygulama) == -1) Programlar.Add(Defter.Yazilim.Uygulama);
 		}
 		
-		SonuçGöster(Lbl_Var2, by);
+		SonuçGöster(Lbl_Var2, Türkçe);
 		
-		Lbl_SayKatip.Text = @do.Count.ToString();
-		Lbl_SayPrg.Text = hz.Count.ToString();
+		Lbl_SayKatip.Text = Katipler.Count.ToString();
+		Lbl_SayPrg.Text = Programlar.Count.ToString();
 		
-		List<string> ib = new List<string>();
-		foreach (e_Defter.SMMM_ jb in e_Defter.Senelik.SMMM)
+		List<string> Sözleşmeler = new List<string>();
+		foreach (e_Defter.SMMM_ Mm in e_Defter.Senelik.SMMM)
 		{
-			if (ib.IndexOf(jb.Sözleşme) == -1) ib.Add(jb.Sözleşme);
+			if (Sözleşmeler.IndexOf(Mm.Sözleşme) == -1) Sözleşmeler.Add(Mm.Sözleşme);
 		}
-		Lbl_SayMM.Text = ib.Count.ToString();
+		Lbl_SayMM.Text = Sözleşmeler.Count.ToString();
 		
 		Altlar.BeklemeGörünümü(false, "");
 	}

@@ -187,8 +187,7 @@ public class Uc_Genel : UserControl
     
 	private int HsNoÖğren(int Yer)
 	{
-		e_Defter.Hesaplar_ e = e_Defter.Senelik.Hesaplar[Yer];
-		return Convert.ToInt32(e.HsNo);
+		return Convert.ToInt32(e_Defter.Senelik.Hesaplar[Yer].HsNo);
 	}
 	
 	private void SonuçGöster(Label L, bool Evet)

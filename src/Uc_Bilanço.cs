@@ -305,14 +305,14 @@ public partial class Uc_Bilanço : UserControl
         if (Evet)
         {
             L.BackColor = Color.DarkGreen;
-            L.Font = new Font("Wingdings", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+            L.Font = new Font("Wingdings", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 2);
             L.Text = "ü";
             TBilgi.SetToolTip(L, "Mali tablo(lar) uyumludur.");
         }
         else
         {
             L.BackColor = Color.DarkRed;
-            L.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            L.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 162);
             L.Text = "X";
             TBilgi.SetToolTip(L, "Mali tablo(lar) uyumlu değil!");
         }

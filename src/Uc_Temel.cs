@@ -50,7 +50,7 @@ public class Uc_Temel : UserControl
             {
                 m.ForeColor = Color.Black;
                 m.BackColor = Color.Khaki;
-                m.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(162));
+                m.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 162);
                 m.Text = "?";
             }
             if (m.ForeColor == Color.DarkBlue) m.Text = "?";
@@ -115,13 +115,13 @@ public class Uc_Temel : UserControl
         if (Evet)
         {
             L.BackColor = Color.DarkGreen;
-            L.Font = new Font("Wingdings", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(2));
+            L.Font = new Font("Wingdings", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 2);
             L.Text = "ü";
         }
         else
         {
             L.BackColor = Color.DarkRed;
-            L.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(162));
+            L.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 162);
             L.Text = "!";
         }
     }

@@ -71,19 +71,19 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
     public event Uc_Beyan.Bildir YerelYilDeğişti;
 
     private void Uc_Beyan_Load(object sender, System.EventArgs e) {
-        Pnl_1.Parent = (System.Windows.Forms.Control)this;
+        Pnl_1.Parent = this;
         Pnl_1.Location = new System.Drawing.Point(15, 15);
         Pnl_1.Height = this.Height - 30;
 
-        Pnl_2.Parent = (System.Windows.Forms.Control)this;
+        Pnl_2.Parent = this;
         Pnl_2.Location = new System.Drawing.Point(15, 15);
         Pnl_2.Height = this.Height - 30;
 
-        Pnl_3.Parent = (System.Windows.Forms.Control)this;
+        Pnl_3.Parent = this;
         Pnl_3.Location = new System.Drawing.Point(15, 15);
         Pnl_3.Height = this.Height - 30;
 
-        Pnl_4.Parent = (System.Windows.Forms.Control)this;
+        Pnl_4.Parent = this;
         Pnl_4.Location = new System.Drawing.Point(15, 15);
         Pnl_4.Height = this.Height - 30;
 

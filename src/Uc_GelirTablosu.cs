@@ -360,9 +360,9 @@ public partial class Uc_GelirTablosu : UserControl
             e_Defter.YDetay YDetay = e_Defter.Senelik.Yevmiyeler[Sıra[i].YNo].Detay[Sıra[i].DetayNo];
             e_Defter.Hesaplar_ Hesap = e_Defter.Senelik.Hesaplar[(int)YDetay.Hesap];
 
-            int Dot = Genel.SayiDeğeri(Hesap.HsNo);
+            int HesapNo = Genel.SayiDeğeri(Hesap.HsNo);
             // Only accounts 600 to 699 feed the income statement.
-            if (Dot < 600 || Dot > 699) { continue; }
+            if (HesapNo < 600 || HesapNo > 699) { continue; }
 
             // The balance, signed as in the balance sheet's trial-balance branch: credit minus debit
             // (accounts >= 300), turned back for the deduction accounts, so both come out positive.
@@ -370,7 +370,7 @@ public partial class Uc_GelirTablosu : UserControl
             if (Dnt.EksiIşaretli(Hesap.HsNo)) { Tutar *= -1; }
             // An account number N lands at index N - 100. For example, account 600 goes to index
             // 500, which is GtHs[0] after the +500 offset in RakamBildir.
-            Rakamlar[Dot - 100] += Tutar;
+            Rakamlar[HesapNo - 100] += Tutar;
         }
 
         RakamBildir(Rakamlar);

@@ -358,7 +358,7 @@ public partial class Uc_GelirTablosu : UserControl
             // included.
             if (Sıra[i].YevmiyeNo < YevB || Sıra[i].YevmiyeNo > YevS) { continue; }
             e_Defter.YDetay YDetay = e_Defter.Senelik.Yevmiyeler[Sıra[i].YNo].Detay[Sıra[i].DetayNo];
-            e_Defter.Hesaplar_ Hesap = e_Defter.Senelik.Hesaplar[(int)YDetay.Hesap];
+            e_Defter.Hesaplar_ Hesap = e_Defter.Senelik.Hesaplar[YDetay.Hesap];
 
             int HesapNo = Genel.SayiDeğeri(Hesap.HsNo);
             // Only accounts 600 to 699 feed the income statement.

@@ -336,9 +336,9 @@ public class Uc_Beyan : System.Windows.Forms.UserControl {
     }
 
     private void Lbl_Analiz_Click(object sender, EventArgs e) {
-        Uc_Analiz Utest = new Uc_Analiz(1);
-        Utest.Göster(this, true);
-        Utest.BringToFront();
+        Uc_Analiz UA = new Uc_Analiz(1);
+        UA.Göster(this, true);
+        UA.BringToFront();
     }
 
     private void Lbl_Mail_Click(object sender, EventArgs e) {

@@ -126,8 +126,7 @@ internal class ebyn_bilanco
 																																SonStr = "3. Maddi Duran Varlık Yeniden";
 																															break;
 																											} // switch
-																											double Rakam			= RakamÖğren(SatirSatir, SonStr, HesapNo);
-																											Bey.BlRakam[HesapNo-100]= Rakam;
+																											Bey.BlRakam[HesapNo-100]= RakamÖğren(SatirSatir, SonStr, HesapNo);
 																										} // if (Hesap No
 																									} // if (K == 3)
 																								} // for (int I
@@ -149,8 +148,7 @@ internal class ebyn_bilanco
 														if (K == 3) {	int HesapNo			= Genel.SayiDeğeri(HesapAdlari[I].Substring(0, 3));
 																		string SonStr		= HesapAdlari[I].Substring(K + 1);
 																		SonStr = SonStr.Replace("â", "a").Replace("ğ", "g").Replace("İ", "I") .Replace("ş", "s");
-																		double deger = RakamÖğren(SonSatirlar, SonStr, HesapNo);
-																		Bey.GtRakam[HesapNo-600] = deger;
+																		Bey.GtRakam[HesapNo-600] = RakamÖğren(SonSatirlar, SonStr, HesapNo);
 														} // if (K == 3)
 											} // for (int I
 	} // GelirTablosuOku
